@@ -1,0 +1,10 @@
+namespace BounceToDynamicCommunicatorMigrationTool
+{
+    /// <summary>
+    /// Runs the whole migration once Start is called.
+    /// </summary>
+    public interface IMigrationProcess
+    {
+        void Start();
+    }
+}
