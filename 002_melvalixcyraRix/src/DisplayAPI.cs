@@ -700,16 +700,16 @@ namespace melvalix.cyraRix {
           "EgsKB0JDTl9MT1cQABIOCgpCQ01fTUVESVVNEAESDAoIQkNNX0hJR0gQAip6" +
           "ChJCZWFjb25TeW5jTG9zc01vZGUSIQodRElTQUJMRV9CRUFDT05fVFhfSU1N" +
           "RURJQVRFTFkQABIkCiBESVNBQkxFX0JFQUNPTl9UWF9BRlRFUl9JTlRFUlZB" +
-          "TBABEhsKF0RJU0JMRV9CRUFDT05fVFhfTkVWRVIQAiq6AQoKUm9hbVJlYXNv" +
-          "bhIUChBSb2FtTm90U3VwcG9ydGVkEAASDAoIUm9hbU5vbmUQARIWChJSb2Ft" +
-          "UkZDb21tc0ZhaWx1cmUQAhIlCiFSb2FtQ29tbXVuaWNhdG9yRGVsZXRlZE9y" +
-          "RGlzYWJsZWQQAxIeChpSb2FtQWxsQ29tbXVuaWNhdG9yc1BvbGljeRAEEikK" +
-          "JVJvYW1Jbml0aWFsQ29tbXVuaWNhdG9yTm90T3BlcmF0aW9uYWwQBSp/ChRD" +
-          "b21tdW5pY2F0b3JSZlN0YXR1cxInChpFbmFibGVkX05vdE9wZXJhdGlvbmFs" +
-          "X1JGUxD///////////8BEg8KC1Vua25vd25fUkZTEAASEAoMRGlzYWJsZWRf" +
-          "UkZTEAESGwoXRW5hYmxlZF9PcGVyYXRpb25hbF9SRlMQAipMCh1QcmVDb25m" +
-          "aWd1cmVkUmVzZXJ2ZUJsb2NrVHlwZRIPCgtSRnYzQW5kUkZ2NBAAEgwKCFJG" +
-          "djRPbmx5EAESDAoIUkZ2M09ubHkQAg==");
+          "TBABEhsKF0RJU0JBTEVfQkVBQ09OX1RYX05FVkVSEAIqugEKClJvYW1SZWFz" +
+          "b24SFAoQUm9hbU5vdFN1cHBvcnRlZBAAEgwKCFJvYW1Ob25lEAESFgoSUm9h" +
+          "bVJGQ29tbXNGYWlsdXJlEAISJQohUm9hbUNvbW11bmljYXRvckRlbGV0ZWRP" +
+          "ckRpc2FibGVkEAMSHgoaUm9hbUFsbENvbW11bmljYXRvcnNQb2xpY3kQBBIp" +
+          "CiVSb2FtSW5pdGlhbENvbW11bmljYXRvck5vdE9wZXJhdGlvbmFsEAUqfwoU" +
+          "Q29tbXVuaWNhdG9yUmZTdGF0dXMSJwoaRW5hYmxlZF9Ob3RPcGVyYXRpb25h" +
+          "bF9SRlMQ////////////ARIPCgtVbmtub3duX1JGUxAAEhAKDERpc2FibGVk" +
+          "X1JGUxABEhsKF0VuYWJsZWRfT3BlcmF0aW9uYWxfUkZTEAIqTAodUHJlQ29u" +
+          "ZmlndXJlZFJlc2VydmVCbG9ja1R5cGUSDwoLUkZ2M0FuZFJGdjQQABIMCghS" +
+          "RnY0T25seRABEgwKCFJGdjNPbmx5EAI=");
       // The library calls this callback once the descriptor has been built from the bytes. It
       // fills the static descriptor and accessor-table fields that the message classes read for
       // reflection, then returns the extension registry used for parsing.

@@ -6,7 +6,6 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace melvalix.cyraRix {
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static partial class DisplayAPI {
 
     /// <summary>
@@ -16,10 +15,6 @@ namespace melvalix.cyraRix {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
 
-    /// <summary>
-    /// Nothing shown assigns this field, so Descriptor returns null until other code sets it.
-    /// </summary>
-    private static pbd::FileDescriptor descriptor;
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }
     }
