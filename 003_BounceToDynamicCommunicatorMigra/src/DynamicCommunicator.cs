@@ -73,9 +73,9 @@ namespace BounceToDynamicCommunicatorMigrationTool
             {
                 throw new MigrationException($"DynamicCommunicator: Unable to connect to the communicator {_connectionDetails.SerialNumber} {_connectionDetails.IPAddress}: {connectRes}");
             }
-            // The TimeSpan is built as (hours, minutes, seconds), so the seconds constant lands in
-            // the minutes slot. With 30 the wait here is 30 minutes, not 30 seconds.
-            if (!_eventSuccess.WaitOne(new TimeSpan(0, RegistrationTimeOutSeconds, 0)))
+            // The TimeSpan is built as (hours, minutes, seconds), so the seconds constant goes in
+            // the seconds slot: with 30 the wait here is 30 seconds.
+            if (!_eventSuccess.WaitOne(new TimeSpan(0, 0, RegistrationTimeOutSeconds)))
             {
                 // A failed registration or a version mismatch throws inside the callback and never
                 // sets the event, so this thread sees only the timeout.
@@ -96,7 +96,7 @@ namespace BounceToDynamicCommunicatorMigrationTool
             {
                 throw new MigrationException($"DynamicCommunicator: Unable to initiate a backup: {res}");
             }
-            if (!_eventSuccess.WaitOne(new TimeSpan(0, BackupTimeOutSeconds, 0)))
+            if (!_eventSuccess.WaitOne(new TimeSpan(0, 0, BackupTimeOutSeconds)))
             {
                 throw new MissingFieldException($"DynamicCommunicator: Failed to do a backup on {_connectionDetails.SerialNumber} within {BackupTimeOutSeconds} seconds");
             }
@@ -114,7 +114,7 @@ namespace BounceToDynamicCommunicatorMigrationTool
             {
                 throw new MigrationException($"DynamicCommunicator: Unable to initiate a restore: {res}");
             }
-            if (!_eventSuccess.WaitOne(new TimeSpan(0, RestoreTimeOutSeconds, 0)))
+            if (!_eventSuccess.WaitOne(new TimeSpan(0, 0, RestoreTimeOutSeconds)))
             {
                 throw new MissingFieldException($"DynamicCommunicator: Failed to do a restore on {_connectionDetails.SerialNumber} within {RestoreTimeOutSeconds} seconds");
             }
@@ -132,7 +132,7 @@ namespace BounceToDynamicCommunicatorMigrationTool
             {
                 throw new MigrationException($"DynamicCommunicator: Unable to initiate a display list: {displayList}");
             }
-            if (!_eventSuccess.WaitOne(new TimeSpan(0, DisplayListTimeOutSeconds, 0)))
+            if (!_eventSuccess.WaitOne(new TimeSpan(0, 0, DisplayListTimeOutSeconds)))
             {
                 throw new MissingFieldException($"DynamicCommunicator: Failed to do a display list {_connectionDetails.SerialNumber} within {DisplayListTimeOutSeconds} seconds");
             }
