@@ -52,6 +52,7 @@ namespace Google.ProtocolBuffers.Descriptors {
       EnumTypes = proto.EnumType.Select(e => new EnumDescriptor(e, FullName, types)).ToList().AsReadOnly();
       NestedTypes = proto.NestedType.Select(m => new MessageDescriptor(m, FullName, types)).ToList().AsReadOnly();
       Fields = proto.Field.Select(f => new FieldDescriptor(f)).ToList().AsReadOnly();
+      Extensions = proto.Extension.Select(f => new FieldDescriptor(f)).ToList().AsReadOnly();
     }
 
     public string Name { get; }
