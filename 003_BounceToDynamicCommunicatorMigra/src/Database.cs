@@ -628,14 +628,15 @@ namespace BounceToDynamicCommunicatorMigrationTool
         }
 
         /// <summary>
-        /// Close runs on both the dispose and finalizer paths, and _disposed makes a second call do
-        /// nothing.
+        /// Close runs on the dispose path only; on the finalizer path the connection is left to its
+        /// own finalizer. _disposed makes a second call do nothing.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
             if(!_disposed)
             {
-                Close();
+                if (disposing)
+                    Close();
                 _disposed = true;
             }
         }

@@ -115,12 +115,16 @@ namespace Migration.Tests
                     break;
             }
             string output;
+            int exitCode;
             using (station)
             {
-                output = Runs.Program(args, _dir);
+                output = Runs.Program(args, _dir, out exitCode);
             }
 
             Assert.Contains(expected, output);
+            // A failed migration is logged and ends the program normally.
+            Assert.Equal(0, exitCode);
+            Assert.DoesNotContain("Unhandled exception", output);
             if (failure == "missing option")
             {
                 Assert.Contains("Usage: BounceToDynamicCommunicatorMigrationTool", output);
@@ -128,6 +132,10 @@ namespace Migration.Tests
             }
             string log = Runs.Logs(Logs).Single(l => l.Contains(expected));
             Assert.EndsWith(Failed, log.TrimEnd());
+            if (failure == "station not factory reset")
+            {
+                Assert.False(Directory.Exists(Path.Combine(Logs, "artifacts")));
+            }
         }
     }
 }

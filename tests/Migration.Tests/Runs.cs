@@ -32,6 +32,11 @@ namespace Migration.Tests
         /// <summary>Runs the migration program to its end and returns what it printed.</summary>
         public static string Program(string args, string workDir)
         {
+            return Program(args, workDir, out _);
+        }
+
+        public static string Program(string args, string workDir, out int exitCode)
+        {
             using var p = Start("BounceToDynamicCommunicatorMigrationTool.dll", args, workDir);
             Task<string> err = p.StandardError.ReadToEndAsync();
             Task<string> output = p.StandardOutput.ReadToEndAsync();
@@ -40,6 +45,7 @@ namespace Migration.Tests
                 p.Kill(true);
                 throw new TimeoutException("the program did not end within 120 s: " + output.Result);
             }
+            exitCode = p.ExitCode;
             return output.Result + err.Result;
         }
 
