@@ -18,11 +18,8 @@ namespace melvalix.cyraRix {
     public string SpecificCommunicator { get { return Get<string>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<CommunicationPolicy, Builder> {
       public Builder SetMode(CommunicationPolicy.Types.CommunicationMode value) { return Set(0, value); }
-      public Builder ClearMode() { return Clear(0); }
       public Builder SetRoamingEnabled(bool value) { return Set(1, value); }
-      public Builder ClearRoamingEnabled() { return Clear(1); }
       public Builder SetSpecificCommunicator(string value) { return Set(2, value); }
-      public Builder ClearSpecificCommunicator() { return Clear(2); }
     }
     public static partial class Types {
       public enum CommunicationMode {
@@ -42,11 +39,8 @@ namespace melvalix.cyraRix {
     public CommunicationPolicy CommunicationPolicy { get { return Get<CommunicationPolicy>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<RfContract, Builder> {
       public Builder SetNumAttempts(int value) { return Set(0, value); }
-      public Builder ClearNumAttempts() { return Clear(0); }
       public Builder SetPriority(int value) { return Set(1, value); }
-      public Builder ClearPriority() { return Clear(1); }
       public Builder SetCommunicationPolicy(CommunicationPolicy value) { return Set(2, value); }
-      public Builder ClearCommunicationPolicy() { return Clear(2); }
     }
   }
   public sealed partial class CommunicatorConfig : pb::GeneratedMessage<CommunicatorConfig, CommunicatorConfig.Builder> {
@@ -67,19 +61,12 @@ namespace melvalix.cyraRix {
     public bool Enabled { get { return Get<bool>(6); } }
     public sealed partial class Builder : pb::GeneratedBuilder<CommunicatorConfig, Builder> {
       public Builder SetChannel(int value) { return Set(0, value); }
-      public Builder ClearChannel() { return Clear(0); }
       public Builder SetName(string value) { return Set(1, value); }
-      public Builder ClearName() { return Clear(1); }
       public Builder SetDiscoveryMode(DiscoveryMode value) { return Set(2, value); }
-      public Builder ClearDiscoveryMode() { return Clear(2); }
       public Builder SetHostname(string value) { return Set(3, value); }
-      public Builder ClearHostname() { return Clear(3); }
       public Builder SetOperationalMode(OperationalMode value) { return Set(4, value); }
-      public Builder ClearOperationalMode() { return Clear(4); }
       public Builder SetCommunicatorType(CommunicatorType value) { return Set(5, value); }
-      public Builder ClearCommunicatorType() { return Clear(5); }
       public Builder SetEnabled(bool value) { return Set(6, value); }
-      public Builder ClearEnabled() { return Clear(6); }
     }
   }
   public sealed partial class CommunicatorRfStats : pb::GeneratedMessage<CommunicatorRfStats, CommunicatorRfStats.Builder> {
@@ -90,9 +77,7 @@ namespace melvalix.cyraRix {
     public int CommunicatorBitErrorRate { get { return Get<int>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<CommunicatorRfStats, Builder> {
       public Builder SetCommunicatorRssi(int value) { return Set(0, value); }
-      public Builder ClearCommunicatorRssi() { return Clear(0); }
       public Builder SetCommunicatorBitErrorRate(int value) { return Set(1, value); }
-      public Builder ClearCommunicatorBitErrorRate() { return Clear(1); }
     }
   }
   public sealed partial class SystemStatusChangeRSP : pb::GeneratedMessage<SystemStatusChangeRSP, SystemStatusChangeRSP.Builder> {
@@ -105,11 +90,8 @@ namespace melvalix.cyraRix {
     public string InstallationName { get { return Get<string>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<SystemStatusChangeRSP, Builder> {
       public Builder SetStatus(SystemStatusChangeRSP.Types.SystemStatusChange value) { return Set(0, value); }
-      public Builder ClearStatus() { return Clear(0); }
       public Builder SetCommunicatorSerialNumber(string value) { return Set(1, value); }
-      public Builder ClearCommunicatorSerialNumber() { return Clear(1); }
       public Builder SetInstallationName(string value) { return Set(2, value); }
-      public Builder ClearInstallationName() { return Clear(2); }
     }
     public static partial class Types {
       public enum SystemStatusChange {
@@ -159,17 +141,11 @@ namespace melvalix.cyraRix {
     public pb::ByteString LicenseData { get { return Get<pb::ByteString>(5); } }
     public sealed partial class Builder : pb::GeneratedBuilder<RegistrationRQT, Builder> {
       public Builder SetClientName(string value) { return Set(0, value); }
-      public Builder ClearClientName() { return Clear(0); }
       public Builder SetSessionUid(string value) { return Set(1, value); }
-      public Builder ClearSessionUid() { return Clear(1); }
       public Builder SetVersionMajor(uint value) { return Set(2, value); }
-      public Builder ClearVersionMajor() { return Clear(2); }
       public Builder SetVersionMinor(uint value) { return Set(3, value); }
-      public Builder ClearVersionMinor() { return Clear(3); }
       public Builder SetVersionBuild(uint value) { return Set(4, value); }
-      public Builder ClearVersionBuild() { return Clear(4); }
       public Builder SetLicenseData(pb::ByteString value) { return Set(5, value); }
-      public Builder ClearLicenseData() { return Clear(5); }
     }
   }
   public sealed partial class DeregistrationRQT : pb::GeneratedMessage<DeregistrationRQT, DeregistrationRQT.Builder> {
@@ -182,11 +158,8 @@ namespace melvalix.cyraRix {
     public bool Will { get { return Get<bool>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DeregistrationRQT, Builder> {
       public Builder SetClientName(string value) { return Set(0, value); }
-      public Builder ClearClientName() { return Clear(0); }
       public Builder SetSessionUid(string value) { return Set(1, value); }
-      public Builder ClearSessionUid() { return Clear(1); }
       public Builder SetWill(bool value) { return Set(2, value); }
-      public Builder ClearWill() { return Clear(2); }
     }
   }
   public sealed partial class HelloInfoRQT : pb::GeneratedMessage<HelloInfoRQT, HelloInfoRQT.Builder> {
@@ -197,9 +170,7 @@ namespace melvalix.cyraRix {
     public string CurrentSystemTimeIso { get { return Get<string>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<HelloInfoRQT, Builder> {
       public Builder SetLastKnownApiJobId(long value) { return Set(0, value); }
-      public Builder ClearLastKnownApiJobId() { return Clear(0); }
       public Builder SetCurrentSystemTimeIso(string value) { return Set(1, value); }
-      public Builder ClearCurrentSystemTimeIso() { return Clear(1); }
     }
   }
   public sealed partial class ServerInfoRSP : pb::GeneratedMessage<ServerInfoRSP, ServerInfoRSP.Builder> {
@@ -208,7 +179,6 @@ namespace melvalix.cyraRix {
     public string ServerSerialNumber { get { return Get<string>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<ServerInfoRSP, Builder> {
       public Builder SetServerSerialNumber(string value) { return Set(0, value); }
-      public Builder ClearServerSerialNumber() { return Clear(0); }
     }
   }
   public sealed partial class RegistrationRSP : pb::GeneratedMessage<RegistrationRSP, RegistrationRSP.Builder> {
@@ -243,33 +213,19 @@ namespace melvalix.cyraRix {
     public long MqttClientChannelPostfix { get { return Get<long>(13); } }
     public sealed partial class Builder : pb::GeneratedBuilder<RegistrationRSP, Builder> {
       public Builder SetClientName(string value) { return Set(0, value); }
-      public Builder ClearClientName() { return Clear(0); }
       public Builder SetSessionUid(string value) { return Set(1, value); }
-      public Builder ClearSessionUid() { return Clear(1); }
       public Builder SetJobIdBase(long value) { return Set(2, value); }
-      public Builder ClearJobIdBase() { return Clear(2); }
       public Builder SetClientId(int value) { return Set(3, value); }
-      public Builder ClearClientId() { return Clear(3); }
       public Builder SetServerVersion(string value) { return Set(4, value); }
-      public Builder ClearServerVersion() { return Clear(4); }
       public Builder SetServerName(string value) { return Set(5, value); }
-      public Builder ClearServerName() { return Clear(5); }
       public Builder SetServerSerialNumber(string value) { return Set(6, value); }
-      public Builder ClearServerSerialNumber() { return Clear(6); }
       public Builder SetOldestCachedClientJobId(long value) { return Set(7, value); }
-      public Builder ClearOldestCachedClientJobId() { return Clear(7); }
       public Builder SetCurrentClientCacheSize(int value) { return Set(8, value); }
-      public Builder ClearCurrentClientCacheSize() { return Clear(8); }
       public Builder SetOldestQueuedClientJobId(long value) { return Set(9, value); }
-      public Builder ClearOldestQueuedClientJobId() { return Clear(9); }
       public Builder SetCurrentClientQueueSize(int value) { return Set(10, value); }
-      public Builder ClearCurrentClientQueueSize() { return Clear(10); }
       public Builder SetCurrentAllclientsQueueSize(int value) { return Set(11, value); }
-      public Builder ClearCurrentAllclientsQueueSize() { return Clear(11); }
       public Builder SetCurrentSystemQueueSize(int value) { return Set(12, value); }
-      public Builder ClearCurrentSystemQueueSize() { return Clear(12); }
       public Builder SetMqttClientChannelPostfix(long value) { return Set(13, value); }
-      public Builder ClearMqttClientChannelPostfix() { return Clear(13); }
     }
   }
   public sealed partial class DisplayAddRQT : pb::GeneratedMessage<DisplayAddRQT, DisplayAddRQT.Builder> {
@@ -280,9 +236,7 @@ namespace melvalix.cyraRix {
     public RfContract RfContract { get { return Get<RfContract>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayAddRQT, Builder> {
       public Builder SetShowConfigurationImage(bool value) { return Set(0, value); }
-      public Builder ClearShowConfigurationImage() { return Clear(0); }
       public Builder SetRfContract(RfContract value) { return Set(1, value); }
-      public Builder ClearRfContract() { return Clear(1); }
     }
   }
   public sealed partial class DisplayAddRSP : pb::GeneratedMessage<DisplayAddRSP, DisplayAddRSP.Builder> {
@@ -297,13 +251,9 @@ namespace melvalix.cyraRix {
     public bool Preconfigured { get { return Get<bool>(3); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayAddRSP, Builder> {
       public Builder SetStatus(DisplayAddRSP.Types.ConfigurationStatus value) { return Set(0, value); }
-      public Builder ClearStatus() { return Clear(0); }
       public Builder SetTemperature(float value) { return Set(1, value); }
-      public Builder ClearTemperature() { return Clear(1); }
       public Builder SetBatteryVoltage(float value) { return Set(2, value); }
-      public Builder ClearBatteryVoltage() { return Clear(2); }
       public Builder SetPreconfigured(bool value) { return Set(3, value); }
-      public Builder ClearPreconfigured() { return Clear(3); }
     }
     public static partial class Types {
       public enum ConfigurationStatus {
@@ -337,15 +287,10 @@ namespace melvalix.cyraRix {
     public RfContract RfContract { get { return Get<RfContract>(4); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayRemoveRQT, Builder> {
       public Builder SetImageData(pb::ByteString value) { return Set(0, value); }
-      public Builder ClearImageData() { return Clear(0); }
       public Builder SetImageDataType(DataType value) { return Set(1, value); }
-      public Builder ClearImageDataType() { return Clear(1); }
       public Builder SetImageDataCompression(DataCompression value) { return Set(2, value); }
-      public Builder ClearImageDataCompression() { return Clear(2); }
       public Builder SetRemoveOnFailure(bool value) { return Set(3, value); }
-      public Builder ClearRemoveOnFailure() { return Clear(3); }
       public Builder SetRfContract(RfContract value) { return Set(4, value); }
-      public Builder ClearRfContract() { return Clear(4); }
     }
   }
   public sealed partial class DisplayRemoveRSP : pb::GeneratedMessage<DisplayRemoveRSP, DisplayRemoveRSP.Builder> {
@@ -356,9 +301,7 @@ namespace melvalix.cyraRix {
     public float BatteryVoltage { get { return Get<float>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayRemoveRSP, Builder> {
       public Builder SetTemperature(float value) { return Set(0, value); }
-      public Builder ClearTemperature() { return Clear(0); }
       public Builder SetBatteryVoltage(float value) { return Set(1, value); }
-      public Builder ClearBatteryVoltage() { return Clear(1); }
     }
   }
   public sealed partial class DisplayDownloadRQT : pb::GeneratedMessage<DisplayDownloadRQT, DisplayDownloadRQT.Builder> {
@@ -379,19 +322,12 @@ namespace melvalix.cyraRix {
     public uint ClearPageBitMask { get { return Get<uint>(6); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayDownloadRQT, Builder> {
       public Builder SetImageData(pb::ByteString value) { return Set(0, value); }
-      public Builder ClearImageData() { return Clear(0); }
       public Builder SetImageDataType(DataType value) { return Set(1, value); }
-      public Builder ClearImageDataType() { return Clear(1); }
       public Builder SetImageDataCompression(DataCompression value) { return Set(2, value); }
-      public Builder ClearImageDataCompression() { return Clear(2); }
       public Builder SetDisplayPage(DisplayPage value) { return Set(3, value); }
-      public Builder ClearDisplayPage() { return Clear(3); }
       public Builder SetUpdate(bool value) { return Set(4, value); }
-      public Builder ClearUpdate() { return Clear(4); }
       public Builder SetRfContract(RfContract value) { return Set(5, value); }
-      public Builder ClearRfContract() { return Clear(5); }
       public Builder SetClearPageBitMask(uint value) { return Set(6, value); }
-      public Builder ClearClearPageBitMask() { return Clear(6); }
     }
   }
   public sealed partial class DisplayDownloadRSP : pb::GeneratedMessage<DisplayDownloadRSP, DisplayDownloadRSP.Builder> {
@@ -402,9 +338,7 @@ namespace melvalix.cyraRix {
     public float BatteryVoltage { get { return Get<float>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayDownloadRSP, Builder> {
       public Builder SetTemperature(float value) { return Set(0, value); }
-      public Builder ClearTemperature() { return Clear(0); }
       public Builder SetBatteryVoltage(float value) { return Set(1, value); }
-      public Builder ClearBatteryVoltage() { return Clear(1); }
     }
   }
   public sealed partial class DisplayUpdateRQT : pb::GeneratedMessage<DisplayUpdateRQT, DisplayUpdateRQT.Builder> {
@@ -415,9 +349,7 @@ namespace melvalix.cyraRix {
     public RfContract RfContract { get { return Get<RfContract>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayUpdateRQT, Builder> {
       public Builder SetDisplayPage(DisplayPage value) { return Set(0, value); }
-      public Builder ClearDisplayPage() { return Clear(0); }
       public Builder SetRfContract(RfContract value) { return Set(1, value); }
-      public Builder ClearRfContract() { return Clear(1); }
     }
   }
   public sealed partial class DisplayUpdateRSP : pb::GeneratedMessage<DisplayUpdateRSP, DisplayUpdateRSP.Builder> {
@@ -428,9 +360,7 @@ namespace melvalix.cyraRix {
     public float BatteryVoltage { get { return Get<float>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayUpdateRSP, Builder> {
       public Builder SetTemperature(float value) { return Set(0, value); }
-      public Builder ClearTemperature() { return Clear(0); }
       public Builder SetBatteryVoltage(float value) { return Set(1, value); }
-      public Builder ClearBatteryVoltage() { return Clear(1); }
     }
   }
   public sealed partial class DisplayBroadcastUpdateRQT : pb::GeneratedMessage<DisplayBroadcastUpdateRQT, DisplayBroadcastUpdateRQT.Builder> {
@@ -441,9 +371,7 @@ namespace melvalix.cyraRix {
     public RfContract RfContract { get { return Get<RfContract>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayBroadcastUpdateRQT, Builder> {
       public Builder SetPage(DisplayPage value) { return Set(0, value); }
-      public Builder ClearPage() { return Clear(0); }
       public Builder SetRfContract(RfContract value) { return Set(1, value); }
-      public Builder ClearRfContract() { return Clear(1); }
     }
   }
   public sealed partial class DisplayBroadcastUpdateRSP : pb::GeneratedMessage<DisplayBroadcastUpdateRSP, DisplayBroadcastUpdateRSP.Builder> {
@@ -452,7 +380,6 @@ namespace melvalix.cyraRix {
     public DisplayPage Page { get { return Get<DisplayPage>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayBroadcastUpdateRSP, Builder> {
       public Builder SetPage(DisplayPage value) { return Set(0, value); }
-      public Builder ClearPage() { return Clear(0); }
     }
   }
   public sealed partial class DisplayClearRQT : pb::GeneratedMessage<DisplayClearRQT, DisplayClearRQT.Builder> {
@@ -465,11 +392,8 @@ namespace melvalix.cyraRix {
     public RfContract RfContract { get { return Get<RfContract>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayClearRQT, Builder> {
       public Builder SetDisplayPage(DisplayPage value) { return Set(0, value); }
-      public Builder ClearDisplayPage() { return Clear(0); }
       public Builder SetDataType(DataType value) { return Set(1, value); }
-      public Builder ClearDataType() { return Clear(1); }
       public Builder SetRfContract(RfContract value) { return Set(2, value); }
-      public Builder ClearRfContract() { return Clear(2); }
     }
   }
   public sealed partial class DisplayBroadcastClearRQT : pb::GeneratedMessage<DisplayBroadcastClearRQT, DisplayBroadcastClearRQT.Builder> {
@@ -482,11 +406,8 @@ namespace melvalix.cyraRix {
     public RfContract RfContract { get { return Get<RfContract>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayBroadcastClearRQT, Builder> {
       public Builder SetDisplayPage(DisplayPage value) { return Set(0, value); }
-      public Builder ClearDisplayPage() { return Clear(0); }
       public Builder SetDataType(DataType value) { return Set(1, value); }
-      public Builder ClearDataType() { return Clear(1); }
       public Builder SetRfContract(RfContract value) { return Set(2, value); }
-      public Builder ClearRfContract() { return Clear(2); }
     }
   }
   public sealed partial class DisplayBroadcastClearRSP : pb::GeneratedMessage<DisplayBroadcastClearRSP, DisplayBroadcastClearRSP.Builder> {
@@ -495,7 +416,6 @@ namespace melvalix.cyraRix {
     public DisplayPage Page { get { return Get<DisplayPage>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayBroadcastClearRSP, Builder> {
       public Builder SetPage(DisplayPage value) { return Set(0, value); }
-      public Builder ClearPage() { return Clear(0); }
     }
   }
   public sealed partial class DisplayPingRQT : pb::GeneratedMessage<DisplayPingRQT, DisplayPingRQT.Builder> {
@@ -506,9 +426,7 @@ namespace melvalix.cyraRix {
     public RfContract RfContract { get { return Get<RfContract>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayPingRQT, Builder> {
       public Builder SetPingMode(uint value) { return Set(0, value); }
-      public Builder ClearPingMode() { return Clear(0); }
       public Builder SetRfContract(RfContract value) { return Set(1, value); }
-      public Builder ClearRfContract() { return Clear(1); }
     }
   }
   public sealed partial class DisplayPingRSP : pb::GeneratedMessage<DisplayPingRSP, DisplayPingRSP.Builder> {
@@ -535,25 +453,15 @@ namespace melvalix.cyraRix {
     public uint Resyncs { get { return Get<uint>(9); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayPingRSP, Builder> {
       public Builder SetPingMode(uint value) { return Set(0, value); }
-      public Builder ClearPingMode() { return Clear(0); }
       public Builder SetTimer(float value) { return Set(1, value); }
-      public Builder ClearTimer() { return Clear(1); }
       public Builder SetTemperature(float value) { return Set(2, value); }
-      public Builder ClearTemperature() { return Clear(2); }
       public Builder SetBatteryVoltage(float value) { return Set(3, value); }
-      public Builder ClearBatteryVoltage() { return Clear(3); }
       public Builder SetUpdates(uint value) { return Set(4, value); }
-      public Builder ClearUpdates() { return Clear(4); }
       public Builder SetRssi(int value) { return Set(5, value); }
-      public Builder ClearRssi() { return Clear(5); }
       public Builder SetPacketErrors(uint value) { return Set(6, value); }
-      public Builder ClearPacketErrors() { return Clear(6); }
       public Builder SetTransFailure(uint value) { return Set(7, value); }
-      public Builder ClearTransFailure() { return Clear(7); }
       public Builder SetMissedSyncPackets(uint value) { return Set(8, value); }
-      public Builder ClearMissedSyncPackets() { return Clear(8); }
       public Builder SetResyncs(uint value) { return Set(9, value); }
-      public Builder ClearResyncs() { return Clear(9); }
     }
   }
   public sealed partial class DisplayFlashRQT : pb::GeneratedMessage<DisplayFlashRQT, DisplayFlashRQT.Builder> {
@@ -562,7 +470,6 @@ namespace melvalix.cyraRix {
     public RfContract RfContract { get { return Get<RfContract>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayFlashRQT, Builder> {
       public Builder SetRfContract(RfContract value) { return Set(0, value); }
-      public Builder ClearRfContract() { return Clear(0); }
     }
   }
   public sealed partial class DisplayPropertiesRSP : pb::GeneratedMessage<DisplayPropertiesRSP, DisplayPropertiesRSP.Builder> {
@@ -617,53 +524,29 @@ namespace melvalix.cyraRix {
     public int Slot { get { return Get<int>(23); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayPropertiesRSP, Builder> {
       public Builder SetCommunicator(string value) { return Set(0, value); }
-      public Builder ClearCommunicator() { return Clear(0); }
       public Builder SetDisplayType(int value) { return Set(1, value); }
-      public Builder ClearDisplayType() { return Clear(1); }
       public Builder SetLcmType(int value) { return Set(2, value); }
-      public Builder ClearLcmType() { return Clear(2); }
       public Builder SetPages(int value) { return Set(3, value); }
-      public Builder ClearPages() { return Clear(3); }
       public Builder SetWidth(int value) { return Set(4, value); }
-      public Builder ClearWidth() { return Clear(4); }
       public Builder SetHeight(int value) { return Set(5, value); }
-      public Builder ClearHeight() { return Clear(5); }
       public Builder SetImageFormat(int value) { return Set(6, value); }
-      public Builder ClearImageFormat() { return Clear(6); }
       public Builder SetConfigured(int value) { return Set(7, value); }
-      public Builder ClearConfigured() { return Clear(7); }
       public Builder SetFwMajor(int value) { return Set(8, value); }
-      public Builder ClearFwMajor() { return Clear(8); }
       public Builder SetFwMinor(int value) { return Set(9, value); }
-      public Builder ClearFwMinor() { return Clear(9); }
       public Builder SetFwBuild(int value) { return Set(10, value); }
-      public Builder ClearFwBuild() { return Clear(10); }
       public Builder SetFwChecksum(long value) { return Set(11, value); }
-      public Builder ClearFwChecksum() { return Clear(11); }
       public Builder SetPreconfigured(bool value) { return Set(12, value); }
-      public Builder ClearPreconfigured() { return Clear(12); }
       public Builder SetRfAddress(int value) { return Set(13, value); }
-      public Builder ClearRfAddress() { return Clear(13); }
       public Builder SetBeaconType(int value) { return Set(14, value); }
-      public Builder ClearBeaconType() { return Clear(14); }
       public Builder SetFwTypeLl(int value) { return Set(15, value); }
-      public Builder ClearFwTypeLl() { return Clear(15); }
       public Builder SetSupportedCompression(int value) { return Set(16, value); }
-      public Builder ClearSupportedCompression() { return Clear(16); }
       public Builder SetLutName(string value) { return Set(17, value); }
-      public Builder ClearLutName() { return Clear(17); }
       public Builder SetLutSupportedFormatVersion(long value) { return Set(18, value); }
-      public Builder ClearLutSupportedFormatVersion() { return Clear(18); }
       public Builder SetLutSupportedAsicFamily(int value) { return Set(19, value); }
-      public Builder ClearLutSupportedAsicFamily() { return Clear(19); }
       public Builder SetAsicVersion(int value) { return Set(20, value); }
-      public Builder ClearAsicVersion() { return Clear(20); }
       public Builder SetPanelVendor(int value) { return Set(21, value); }
-      public Builder ClearPanelVendor() { return Clear(21); }
       public Builder SetRfVersion(int value) { return Set(22, value); }
-      public Builder ClearRfVersion() { return Clear(22); }
       public Builder SetSlot(int value) { return Set(23, value); }
-      public Builder ClearSlot() { return Clear(23); }
     }
   }
   public sealed partial class DisplayListRQT : pb::GeneratedMessage<DisplayListRQT, DisplayListRQT.Builder> {
@@ -672,31 +555,25 @@ namespace melvalix.cyraRix {
     public bool FullyConfiguredOnly { get { return Get<bool>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayListRQT, Builder> {
       public Builder SetFullyConfiguredOnly(bool value) { return Set(0, value); }
-      public Builder ClearFullyConfiguredOnly() { return Clear(0); }
     }
   }
   public sealed partial class DisplayListRSP : pb::GeneratedMessage<DisplayListRSP, DisplayListRSP.Builder> {
     protected override pbfa::FieldAccessorTable<DisplayListRSP, Builder> InternalFieldAccessors { get { return DisplayAPI.internal__static_melvalix_cyraRix_DisplayListRSP__FieldAccessorTable; } }
     public scg::IList<string> SerialNumberListList { get { return GetList<string>(0); } }
-    public int SerialNumberListCount { get { return GetList<string>(0).Count; } }
     public sealed partial class Builder : pb::GeneratedBuilder<DisplayListRSP, Builder> {
       public Builder AddSerialNumberList(string value) { return Add(0, value); }
       public Builder AddRangeSerialNumberList(scg::IEnumerable<string> values) { return AddRange(0, values); }
-      public Builder ClearSerialNumberList() { return Clear(0); }
     }
   }
   public sealed partial class JobCancelRQT : pb::GeneratedMessage<JobCancelRQT, JobCancelRQT.Builder> {
     protected override pbfa::FieldAccessorTable<JobCancelRQT, Builder> InternalFieldAccessors { get { return DisplayAPI.internal__static_melvalix_cyraRix_JobCancelRQT__FieldAccessorTable; } }
     public scg::IList<long> CancelJobListList { get { return GetList<long>(0); } }
-    public int CancelJobListCount { get { return GetList<long>(0).Count; } }
     public bool HasCancelMode { get { return Has(1); } }
     public JobCancelRQT.Types.CancelMode CancelMode { get { return Get<JobCancelRQT.Types.CancelMode>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<JobCancelRQT, Builder> {
       public Builder AddCancelJobList(long value) { return Add(0, value); }
       public Builder AddRangeCancelJobList(scg::IEnumerable<long> values) { return AddRange(0, values); }
-      public Builder ClearCancelJobList() { return Clear(0); }
       public Builder SetCancelMode(JobCancelRQT.Types.CancelMode value) { return Set(1, value); }
-      public Builder ClearCancelMode() { return Clear(1); }
     }
     public static partial class Types {
       public enum CancelMode {
@@ -712,25 +589,18 @@ namespace melvalix.cyraRix {
     public bool HasStatusAll { get { return Has(1); } }
     public bool StatusAll { get { return Get<bool>(1); } }
     public scg::IList<long> StatusJobIdListList { get { return GetList<long>(2); } }
-    public int StatusJobIdListCount { get { return GetList<long>(2).Count; } }
     public sealed partial class Builder : pb::GeneratedBuilder<JobCurrentStatusRQT, Builder> {
       public Builder SetStatusJobId(long value) { return Set(0, value); }
-      public Builder ClearStatusJobId() { return Clear(0); }
       public Builder SetStatusAll(bool value) { return Set(1, value); }
-      public Builder ClearStatusAll() { return Clear(1); }
       public Builder AddStatusJobIdList(long value) { return Add(2, value); }
       public Builder AddRangeStatusJobIdList(scg::IEnumerable<long> values) { return AddRange(2, values); }
-      public Builder ClearStatusJobIdList() { return Clear(2); }
     }
   }
   public sealed partial class JobCurrentStatusRSP : pb::GeneratedMessage<JobCurrentStatusRSP, JobCurrentStatusRSP.Builder> {
     protected override pbfa::FieldAccessorTable<JobCurrentStatusRSP, Builder> InternalFieldAccessors { get { return DisplayAPI.internal__static_melvalix_cyraRix_JobCurrentStatusRSP__FieldAccessorTable; } }
     public scg::IList<JobCurrentStatusRSP.Types.CurrentJobStatus> StatusListList { get { return GetList<JobCurrentStatusRSP.Types.CurrentJobStatus>(0); } }
-    public int StatusListCount { get { return GetList<JobCurrentStatusRSP.Types.CurrentJobStatus>(0).Count; } }
     public sealed partial class Builder : pb::GeneratedBuilder<JobCurrentStatusRSP, Builder> {
       public Builder AddStatusList(JobCurrentStatusRSP.Types.CurrentJobStatus value) { return Add(0, value); }
-      public Builder AddRangeStatusList(scg::IEnumerable<JobCurrentStatusRSP.Types.CurrentJobStatus> values) { return AddRange(0, values); }
-      public Builder ClearStatusList() { return Clear(0); }
     }
     public static partial class Types {
       public sealed partial class CurrentJobStatus : pb::GeneratedMessage<CurrentJobStatus, CurrentJobStatus.Builder> {
@@ -741,9 +611,7 @@ namespace melvalix.cyraRix {
         public JobStatus Status { get { return Get<JobStatus>(1); } }
         public sealed partial class Builder : pb::GeneratedBuilder<CurrentJobStatus, Builder> {
           public Builder SetJobId(long value) { return Set(0, value); }
-          public Builder ClearJobId() { return Clear(0); }
           public Builder SetStatus(JobStatus value) { return Set(1, value); }
-          public Builder ClearStatus() { return Clear(1); }
         }
       }
     }
@@ -756,9 +624,7 @@ namespace melvalix.cyraRix {
     public CommunicatorConfig CommunicatorConfig { get { return Get<CommunicatorConfig>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<CommunicatorAddRQT, Builder> {
       public Builder SetSerialNumber(string value) { return Set(0, value); }
-      public Builder ClearSerialNumber() { return Clear(0); }
       public Builder SetCommunicatorConfig(CommunicatorConfig value) { return Set(1, value); }
-      public Builder ClearCommunicatorConfig() { return Clear(1); }
     }
   }
   public sealed partial class CommunicatorRemoveRQT : pb::GeneratedMessage<CommunicatorRemoveRQT, CommunicatorRemoveRQT.Builder> {
@@ -767,7 +633,6 @@ namespace melvalix.cyraRix {
     public string SerialNumber { get { return Get<string>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<CommunicatorRemoveRQT, Builder> {
       public Builder SetSerialNumber(string value) { return Set(0, value); }
-      public Builder ClearSerialNumber() { return Clear(0); }
     }
   }
   public sealed partial class CommunicatorGetConfigurationRQT : pb::GeneratedMessage<CommunicatorGetConfigurationRQT, CommunicatorGetConfigurationRQT.Builder> {
@@ -776,7 +641,6 @@ namespace melvalix.cyraRix {
     public string SerialNumber { get { return Get<string>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<CommunicatorGetConfigurationRQT, Builder> {
       public Builder SetSerialNumber(string value) { return Set(0, value); }
-      public Builder ClearSerialNumber() { return Clear(0); }
     }
   }
   public sealed partial class CommunicatorGetConfigurationRSP : pb::GeneratedMessage<CommunicatorGetConfigurationRSP, CommunicatorGetConfigurationRSP.Builder> {
@@ -785,7 +649,6 @@ namespace melvalix.cyraRix {
     public CommunicatorConfig CommunicatorConfig { get { return Get<CommunicatorConfig>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<CommunicatorGetConfigurationRSP, Builder> {
       public Builder SetCommunicatorConfig(CommunicatorConfig value) { return Set(0, value); }
-      public Builder ClearCommunicatorConfig() { return Clear(0); }
     }
   }
   public sealed partial class CommunicatorSetConfigurationRQT : pb::GeneratedMessage<CommunicatorSetConfigurationRQT, CommunicatorSetConfigurationRQT.Builder> {
@@ -796,9 +659,7 @@ namespace melvalix.cyraRix {
     public CommunicatorConfig CommunicatorConfig { get { return Get<CommunicatorConfig>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<CommunicatorSetConfigurationRQT, Builder> {
       public Builder SetSerialNumber(string value) { return Set(0, value); }
-      public Builder ClearSerialNumber() { return Clear(0); }
       public Builder SetCommunicatorConfig(CommunicatorConfig value) { return Set(1, value); }
-      public Builder ClearCommunicatorConfig() { return Clear(1); }
     }
   }
   public sealed partial class CommunicatorListRQT : pb::GeneratedMessage<CommunicatorListRQT, CommunicatorListRQT.Builder> {
@@ -807,17 +668,13 @@ namespace melvalix.cyraRix {
     public bool EnabledOnly { get { return Get<bool>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<CommunicatorListRQT, Builder> {
       public Builder SetEnabledOnly(bool value) { return Set(0, value); }
-      public Builder ClearEnabledOnly() { return Clear(0); }
     }
   }
   public sealed partial class CommunicatorListRSP : pb::GeneratedMessage<CommunicatorListRSP, CommunicatorListRSP.Builder> {
     protected override pbfa::FieldAccessorTable<CommunicatorListRSP, Builder> InternalFieldAccessors { get { return DisplayAPI.internal__static_melvalix_cyraRix_CommunicatorListRSP__FieldAccessorTable; } }
     public scg::IList<string> SerialNumberListList { get { return GetList<string>(0); } }
-    public int SerialNumberListCount { get { return GetList<string>(0).Count; } }
     public sealed partial class Builder : pb::GeneratedBuilder<CommunicatorListRSP, Builder> {
       public Builder AddSerialNumberList(string value) { return Add(0, value); }
-      public Builder AddRangeSerialNumberList(scg::IEnumerable<string> values) { return AddRange(0, values); }
-      public Builder ClearSerialNumberList() { return Clear(0); }
     }
   }
   public sealed partial class SystemInfoRSP : pb::GeneratedMessage<SystemInfoRSP, SystemInfoRSP.Builder> {
@@ -836,27 +693,18 @@ namespace melvalix.cyraRix {
     public int ProtocolGroup { get { return Get<int>(5); } }
     public sealed partial class Builder : pb::GeneratedBuilder<SystemInfoRSP, Builder> {
       public Builder SetInstallationName(string value) { return Set(0, value); }
-      public Builder ClearInstallationName() { return Clear(0); }
       public Builder SetVersion(string value) { return Set(1, value); }
-      public Builder ClearVersion() { return Clear(1); }
       public Builder SetNetworkId(int value) { return Set(2, value); }
-      public Builder ClearNetworkId() { return Clear(2); }
       public Builder SetOperationalChannels(string value) { return Set(3, value); }
-      public Builder ClearOperationalChannels() { return Clear(3); }
       public Builder SetNumTimeslots(int value) { return Set(4, value); }
-      public Builder ClearNumTimeslots() { return Clear(4); }
       public Builder SetProtocolGroup(int value) { return Set(5, value); }
-      public Builder ClearProtocolGroup() { return Clear(5); }
     }
   }
   public sealed partial class SystemCurrentStatusRSP : pb::GeneratedMessage<SystemCurrentStatusRSP, SystemCurrentStatusRSP.Builder> {
     protected override pbfa::FieldAccessorTable<SystemCurrentStatusRSP, Builder> InternalFieldAccessors { get { return DisplayAPI.internal__static_melvalix_cyraRix_SystemCurrentStatusRSP__FieldAccessorTable; } }
     public scg::IList<SystemCurrentStatusRSP.Types.SystemCurrentStatusCommunicatorEntry> EnabledCommunicatorsListList { get { return GetList<SystemCurrentStatusRSP.Types.SystemCurrentStatusCommunicatorEntry>(0); } }
-    public int EnabledCommunicatorsListCount { get { return GetList<SystemCurrentStatusRSP.Types.SystemCurrentStatusCommunicatorEntry>(0).Count; } }
     public sealed partial class Builder : pb::GeneratedBuilder<SystemCurrentStatusRSP, Builder> {
       public Builder AddEnabledCommunicatorsList(SystemCurrentStatusRSP.Types.SystemCurrentStatusCommunicatorEntry value) { return Add(0, value); }
-      public Builder AddRangeEnabledCommunicatorsList(scg::IEnumerable<SystemCurrentStatusRSP.Types.SystemCurrentStatusCommunicatorEntry> values) { return AddRange(0, values); }
-      public Builder ClearEnabledCommunicatorsList() { return Clear(0); }
     }
     public static partial class Types {
       public enum CommunicatorCurrentStatus {
@@ -880,9 +728,7 @@ namespace melvalix.cyraRix {
         public SystemCurrentStatusRSP.Types.CommunicatorCurrentStatus Status { get { return Get<SystemCurrentStatusRSP.Types.CommunicatorCurrentStatus>(1); } }
         public sealed partial class Builder : pb::GeneratedBuilder<SystemCurrentStatusCommunicatorEntry, Builder> {
           public Builder SetSerialNumber(string value) { return Set(0, value); }
-          public Builder ClearSerialNumber() { return Clear(0); }
           public Builder SetStatus(SystemCurrentStatusRSP.Types.CommunicatorCurrentStatus value) { return Set(1, value); }
-          public Builder ClearStatus() { return Clear(1); }
         }
       }
     }
@@ -897,11 +743,8 @@ namespace melvalix.cyraRix {
     public pb::ByteString Signature { get { return Get<pb::ByteString>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DatabaseHeader, Builder> {
       public Builder SetVersion(long value) { return Set(0, value); }
-      public Builder ClearVersion() { return Clear(0); }
       public Builder SetTimeStamp(string value) { return Set(1, value); }
-      public Builder ClearTimeStamp() { return Clear(1); }
       public Builder SetSignature(pb::ByteString value) { return Set(2, value); }
-      public Builder ClearSignature() { return Clear(2); }
     }
   }
   public sealed partial class DatabaseBlock : pb::GeneratedMessage<DatabaseBlock, DatabaseBlock.Builder> {
@@ -918,15 +761,10 @@ namespace melvalix.cyraRix {
     public uint CompleteChecksum { get { return Get<uint>(4); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DatabaseBlock, Builder> {
       public Builder SetTotalSize(int value) { return Set(0, value); }
-      public Builder ClearTotalSize() { return Clear(0); }
       public Builder SetBlockSize(int value) { return Set(1, value); }
-      public Builder ClearBlockSize() { return Clear(1); }
       public Builder SetData(pb::ByteString value) { return Set(2, value); }
-      public Builder ClearData() { return Clear(2); }
       public Builder SetBlockNum(uint value) { return Set(3, value); }
-      public Builder ClearBlockNum() { return Clear(3); }
       public Builder SetCompleteChecksum(uint value) { return Set(4, value); }
-      public Builder ClearCompleteChecksum() { return Clear(4); }
     }
   }
   public sealed partial class SystemBackupRSP : pb::GeneratedMessage<SystemBackupRSP, SystemBackupRSP.Builder> {
@@ -937,9 +775,7 @@ namespace melvalix.cyraRix {
     public DatabaseBlock DatabaseBlock { get { return Get<DatabaseBlock>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<SystemBackupRSP, Builder> {
       public Builder SetDatabaseHeader(DatabaseHeader value) { return Set(0, value); }
-      public Builder ClearDatabaseHeader() { return Clear(0); }
       public Builder SetDatabaseBlock(DatabaseBlock value) { return Set(1, value); }
-      public Builder ClearDatabaseBlock() { return Clear(1); }
     }
   }
   public sealed partial class SystemRestoreRQT : pb::GeneratedMessage<SystemRestoreRQT, SystemRestoreRQT.Builder> {
@@ -950,9 +786,7 @@ namespace melvalix.cyraRix {
     public DatabaseBlock DatabaseBlock { get { return Get<DatabaseBlock>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<SystemRestoreRQT, Builder> {
       public Builder SetDatabaseHeader(DatabaseHeader value) { return Set(0, value); }
-      public Builder ClearDatabaseHeader() { return Clear(0); }
       public Builder SetDatabaseBlock(DatabaseBlock value) { return Set(1, value); }
-      public Builder ClearDatabaseBlock() { return Clear(1); }
     }
   }
   public sealed partial class SystemRestoreRSP : pb::GeneratedMessage<SystemRestoreRSP, SystemRestoreRSP.Builder> {
@@ -965,11 +799,8 @@ namespace melvalix.cyraRix {
     public int PrecentageCompleted { get { return Get<int>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<SystemRestoreRSP, Builder> {
       public Builder SetVersion(long value) { return Set(0, value); }
-      public Builder ClearVersion() { return Clear(0); }
       public Builder SetTimeStamp(string value) { return Set(1, value); }
-      public Builder ClearTimeStamp() { return Clear(1); }
       public Builder SetPrecentageCompleted(int value) { return Set(2, value); }
-      public Builder ClearPrecentageCompleted() { return Clear(2); }
     }
   }
   public sealed partial class SystemGetSchedulerSettingsRSP : pb::GeneratedMessage<SystemGetSchedulerSettingsRSP, SystemGetSchedulerSettingsRSP.Builder> {
@@ -988,17 +819,11 @@ namespace melvalix.cyraRix {
     public int HealthCheckScheduledDayOfWeek { get { return Get<int>(5); } }
     public sealed partial class Builder : pb::GeneratedBuilder<SystemGetSchedulerSettingsRSP, Builder> {
       public Builder SetCurrentSystemTimeIso(string value) { return Set(0, value); }
-      public Builder ClearCurrentSystemTimeIso() { return Clear(0); }
       public Builder SetCurrentSystemTimeUnixEpochTime(long value) { return Set(1, value); }
-      public Builder ClearCurrentSystemTimeUnixEpochTime() { return Clear(1); }
       public Builder SetHealthCheckScheduledTime(string value) { return Set(2, value); }
-      public Builder ClearHealthCheckScheduledTime() { return Clear(2); }
       public Builder SetBroadcastRefreshScheduleTime(string value) { return Set(3, value); }
-      public Builder ClearBroadcastRefreshScheduleTime() { return Clear(3); }
       public Builder SetBroadcastRefreshEnabled(bool value) { return Set(4, value); }
-      public Builder ClearBroadcastRefreshEnabled() { return Clear(4); }
       public Builder SetHealthCheckScheduledDayOfWeek(int value) { return Set(5, value); }
-      public Builder ClearHealthCheckScheduledDayOfWeek() { return Clear(5); }
     }
   }
   public sealed partial class SystemSetSchedulerSettingsRQT : pb::GeneratedMessage<SystemSetSchedulerSettingsRQT, SystemSetSchedulerSettingsRQT.Builder> {
@@ -1013,13 +838,9 @@ namespace melvalix.cyraRix {
     public int HealthCheckScheduledDayOfWeek { get { return Get<int>(3); } }
     public sealed partial class Builder : pb::GeneratedBuilder<SystemSetSchedulerSettingsRQT, Builder> {
       public Builder SetHealthCheckScheduledTime(string value) { return Set(0, value); }
-      public Builder ClearHealthCheckScheduledTime() { return Clear(0); }
       public Builder SetBroadcastRefreshScheduleTime(string value) { return Set(1, value); }
-      public Builder ClearBroadcastRefreshScheduleTime() { return Clear(1); }
       public Builder SetBroadcastRefreshEnabled(bool value) { return Set(2, value); }
-      public Builder ClearBroadcastRefreshEnabled() { return Clear(2); }
       public Builder SetHealthCheckScheduledDayOfWeek(int value) { return Set(3, value); }
-      public Builder ClearHealthCheckScheduledDayOfWeek() { return Clear(3); }
     }
   }
   public sealed partial class DiagnosticsResyncDisplaysRQT : pb::GeneratedMessage<DiagnosticsResyncDisplaysRQT, DiagnosticsResyncDisplaysRQT.Builder> {
@@ -1028,7 +849,6 @@ namespace melvalix.cyraRix {
     public string CommunicatorSerialNumber { get { return Get<string>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DiagnosticsResyncDisplaysRQT, Builder> {
       public Builder SetCommunicatorSerialNumber(string value) { return Set(0, value); }
-      public Builder ClearCommunicatorSerialNumber() { return Clear(0); }
     }
   }
   public sealed partial class DiagnosticsRecoverDisplaysRQT : pb::GeneratedMessage<DiagnosticsRecoverDisplaysRQT, DiagnosticsRecoverDisplaysRQT.Builder> {
@@ -1041,11 +861,8 @@ namespace melvalix.cyraRix {
     public uint Slot { get { return Get<uint>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DiagnosticsRecoverDisplaysRQT, Builder> {
       public Builder SetDisplayRecoveryMode(DiagnosticsRecoverDisplaysRQT.Types.DisplayRecoveryMode value) { return Set(0, value); }
-      public Builder ClearDisplayRecoveryMode() { return Clear(0); }
       public Builder SetRfAddress(uint value) { return Set(1, value); }
-      public Builder ClearRfAddress() { return Clear(1); }
       public Builder SetSlot(uint value) { return Set(2, value); }
-      public Builder ClearSlot() { return Clear(2); }
     }
     public static partial class Types {
       public enum DisplayRecoveryMode {
@@ -1072,17 +889,11 @@ namespace melvalix.cyraRix {
     public uint Slot { get { return Get<uint>(5); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DiagnosticsRecoverDisplaysRSP, Builder> {
       public Builder SetRecoveryStatus(DiagnosticsRecoverDisplaysRSP.Types.RecoveryStatus value) { return Set(0, value); }
-      public Builder ClearRecoveryStatus() { return Clear(0); }
       public Builder SetSerialNumber(string value) { return Set(1, value); }
-      public Builder ClearSerialNumber() { return Clear(1); }
       public Builder SetRfAddress(uint value) { return Set(2, value); }
-      public Builder ClearRfAddress() { return Clear(2); }
       public Builder SetTemperature(float value) { return Set(3, value); }
-      public Builder ClearTemperature() { return Clear(3); }
       public Builder SetBatteryVoltage(float value) { return Set(4, value); }
-      public Builder ClearBatteryVoltage() { return Clear(4); }
       public Builder SetSlot(uint value) { return Set(5, value); }
-      public Builder ClearSlot() { return Clear(5); }
     }
     public static partial class Types {
       public enum RecoveryStatus {
@@ -1108,7 +919,6 @@ namespace melvalix.cyraRix {
     public string CommunicatorSerialNumber { get { return Get<string>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DiagnosticsRssiScanStartRQT, Builder> {
       public Builder SetCommunicatorSerialNumber(string value) { return Set(0, value); }
-      public Builder ClearCommunicatorSerialNumber() { return Clear(0); }
     }
   }
   public sealed partial class DiagnosticsRssiScanStopRQT : pb::GeneratedMessage<DiagnosticsRssiScanStopRQT, DiagnosticsRssiScanStopRQT.Builder> {
@@ -1117,7 +927,6 @@ namespace melvalix.cyraRix {
     public long RssiScanJobId { get { return Get<long>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DiagnosticsRssiScanStopRQT, Builder> {
       public Builder SetRssiScanJobId(long value) { return Set(0, value); }
-      public Builder ClearRssiScanJobId() { return Clear(0); }
     }
   }
   public sealed partial class DiagnosticsRssiScanDataRSP : pb::GeneratedMessage<DiagnosticsRssiScanDataRSP, DiagnosticsRssiScanDataRSP.Builder> {
@@ -1131,19 +940,12 @@ namespace melvalix.cyraRix {
     public bool HasRssiAvg { get { return Has(3); } }
     public int RssiAvg { get { return Get<int>(3); } }
     public scg::IList<uint> NetworksList { get { return GetList<uint>(4); } }
-    public int NetworksCount { get { return GetList<uint>(4).Count; } }
     public sealed partial class Builder : pb::GeneratedBuilder<DiagnosticsRssiScanDataRSP, Builder> {
       public Builder SetChannel(int value) { return Set(0, value); }
-      public Builder ClearChannel() { return Clear(0); }
       public Builder SetRssiMin(int value) { return Set(1, value); }
-      public Builder ClearRssiMin() { return Clear(1); }
       public Builder SetRssiMax(int value) { return Set(2, value); }
-      public Builder ClearRssiMax() { return Clear(2); }
       public Builder SetRssiAvg(int value) { return Set(3, value); }
-      public Builder ClearRssiAvg() { return Clear(3); }
       public Builder AddNetworks(uint value) { return Add(4, value); }
-      public Builder AddRangeNetworks(scg::IEnumerable<uint> values) { return AddRange(4, values); }
-      public Builder ClearNetworks() { return Clear(4); }
     }
   }
   public sealed partial class DiagnosticsRangeTestDisplayDownloadRQT : pb::GeneratedMessage<DiagnosticsRangeTestDisplayDownloadRQT, DiagnosticsRangeTestDisplayDownloadRQT.Builder> {
@@ -1162,17 +964,11 @@ namespace melvalix.cyraRix {
     public RfContract RfContract { get { return Get<RfContract>(5); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DiagnosticsRangeTestDisplayDownloadRQT, Builder> {
       public Builder SetImageData(pb::ByteString value) { return Set(0, value); }
-      public Builder ClearImageData() { return Clear(0); }
       public Builder SetImageDataType(DataType value) { return Set(1, value); }
-      public Builder ClearImageDataType() { return Clear(1); }
       public Builder SetImageDataCompression(DataCompression value) { return Set(2, value); }
-      public Builder ClearImageDataCompression() { return Clear(2); }
       public Builder SetDisplayPage(DisplayPage value) { return Set(3, value); }
-      public Builder ClearDisplayPage() { return Clear(3); }
       public Builder SetUpdate(bool value) { return Set(4, value); }
-      public Builder ClearUpdate() { return Clear(4); }
       public Builder SetRfContract(RfContract value) { return Set(5, value); }
-      public Builder ClearRfContract() { return Clear(5); }
     }
   }
   public sealed partial class DiagnosticsRangeTestDisplayDownloadRSP : pb::GeneratedMessage<DiagnosticsRangeTestDisplayDownloadRSP, DiagnosticsRangeTestDisplayDownloadRSP.Builder> {
@@ -1185,11 +981,8 @@ namespace melvalix.cyraRix {
     public int Rssi { get { return Get<int>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DiagnosticsRangeTestDisplayDownloadRSP, Builder> {
       public Builder SetTemperature(float value) { return Set(0, value); }
-      public Builder ClearTemperature() { return Clear(0); }
       public Builder SetBatteryVoltage(float value) { return Set(1, value); }
-      public Builder ClearBatteryVoltage() { return Clear(1); }
       public Builder SetRssi(int value) { return Set(2, value); }
-      public Builder ClearRssi() { return Clear(2); }
     }
   }
   public sealed partial class DiagnosticsCurrentHealthCheckResultsRQT : pb::GeneratedMessage<DiagnosticsCurrentHealthCheckResultsRQT, DiagnosticsCurrentHealthCheckResultsRQT.Builder> {
@@ -1197,13 +990,9 @@ namespace melvalix.cyraRix {
     public bool HasEpochTimeSince { get { return Has(0); } }
     public long EpochTimeSince { get { return Get<long>(0); } }
     public scg::IList<string> DisplaySerialNumberList { get { return GetList<string>(1); } }
-    public int DisplaySerialNumberCount { get { return GetList<string>(1).Count; } }
     public sealed partial class Builder : pb::GeneratedBuilder<DiagnosticsCurrentHealthCheckResultsRQT, Builder> {
       public Builder SetEpochTimeSince(long value) { return Set(0, value); }
-      public Builder ClearEpochTimeSince() { return Clear(0); }
       public Builder AddDisplaySerialNumber(string value) { return Add(1, value); }
-      public Builder AddRangeDisplaySerialNumber(scg::IEnumerable<string> values) { return AddRange(1, values); }
-      public Builder ClearDisplaySerialNumber() { return Clear(1); }
     }
   }
   public sealed partial class DiagnosticsUpdateDeviceHealthCheckInfo : pb::GeneratedMessage<DiagnosticsUpdateDeviceHealthCheckInfo, DiagnosticsUpdateDeviceHealthCheckInfo.Builder> {
@@ -1270,75 +1059,42 @@ namespace melvalix.cyraRix {
     public int CommunicatorBitErrorRate { get { return Get<int>(29); } }
     public sealed partial class Builder : pb::GeneratedBuilder<DiagnosticsUpdateDeviceHealthCheckInfo, Builder> {
       public Builder SetSerialNumber(string value) { return Set(0, value); }
-      public Builder ClearSerialNumber() { return Clear(0); }
       public Builder SetCompletedTimeFriendly(string value) { return Set(1, value); }
-      public Builder ClearCompletedTimeFriendly() { return Clear(1); }
       public Builder SetResult(int value) { return Set(2, value); }
-      public Builder ClearResult() { return Clear(2); }
       public Builder SetBatteryVoltage(float value) { return Set(3, value); }
-      public Builder ClearBatteryVoltage() { return Clear(3); }
       public Builder SetLowBattery(bool value) { return Set(4, value); }
-      public Builder ClearLowBattery() { return Clear(4); }
       public Builder SetTemperature(float value) { return Set(5, value); }
-      public Builder ClearTemperature() { return Clear(5); }
       public Builder SetTimer(float value) { return Set(6, value); }
-      public Builder ClearTimer() { return Clear(6); }
       public Builder SetNumDisplayUpdatesCount(int value) { return Set(7, value); }
-      public Builder ClearNumDisplayUpdatesCount() { return Clear(7); }
       public Builder SetNumDisplayUpdatesResettableCount(int value) { return Set(8, value); }
-      public Builder ClearNumDisplayUpdatesResettableCount() { return Clear(8); }
       public Builder SetNumNetworkConfigurationsCount(int value) { return Set(9, value); }
-      public Builder ClearNumNetworkConfigurationsCount() { return Clear(9); }
       public Builder SetNumNetworkConfigurationsResettableCount(int value) { return Set(10, value); }
-      public Builder ClearNumNetworkConfigurationsResettableCount() { return Clear(10); }
       public Builder SetNumResyncsCount(int value) { return Set(11, value); }
-      public Builder ClearNumResyncsCount() { return Clear(11); }
       public Builder SetNumResyncsResettableCount(int value) { return Set(12, value); }
-      public Builder ClearNumResyncsResettableCount() { return Clear(12); }
       public Builder SetNumUnsuccessfulSyncSearchesCount(int value) { return Set(13, value); }
-      public Builder ClearNumUnsuccessfulSyncSearchesCount() { return Clear(13); }
       public Builder SetNumUnsuccessfulSyncSearchesResettableCount(int value) { return Set(14, value); }
-      public Builder ClearNumUnsuccessfulSyncSearchesResettableCount() { return Clear(14); }
       public Builder SetRssi(int value) { return Set(15, value); }
-      public Builder ClearRssi() { return Clear(15); }
       public Builder SetMissedSyncPackets(int value) { return Set(16, value); }
-      public Builder ClearMissedSyncPackets() { return Clear(16); }
       public Builder SetNumberOfResyncs(int value) { return Set(17, value); }
-      public Builder ClearNumberOfResyncs() { return Clear(17); }
       public Builder SetPacketErrors(int value) { return Set(18, value); }
-      public Builder ClearPacketErrors() { return Clear(18); }
       public Builder SetCommunicatorSerialNumber(string value) { return Set(19, value); }
-      public Builder ClearCommunicatorSerialNumber() { return Clear(19); }
       public Builder SetCommunicatorRssi(int value) { return Set(20, value); }
-      public Builder ClearCommunicatorRssi() { return Clear(20); }
       public Builder SetCommunicatorPacketSuccess(int value) { return Set(21, value); }
-      public Builder ClearCommunicatorPacketSuccess() { return Clear(21); }
       public Builder SetCommunicatorPacketErrors(int value) { return Set(22, value); }
-      public Builder ClearCommunicatorPacketErrors() { return Clear(22); }
       public Builder SetCommunicatorSessionTimeMs(int value) { return Set(23, value); }
-      public Builder ClearCommunicatorSessionTimeMs() { return Clear(23); }
       public Builder SetCommunicatorLbtCount(int value) { return Set(24, value); }
-      public Builder ClearCommunicatorLbtCount() { return Clear(24); }
       public Builder SetCommunicatorTimeslotsUsed(int value) { return Set(25, value); }
-      public Builder ClearCommunicatorTimeslotsUsed() { return Clear(25); }
       public Builder SetCommunicatorAcksReceived(int value) { return Set(26, value); }
-      public Builder ClearCommunicatorAcksReceived() { return Clear(26); }
       public Builder SetCommunicatorDataRate(int value) { return Set(27, value); }
-      public Builder ClearCommunicatorDataRate() { return Clear(27); }
       public Builder SetCommunicatorWakeupFailures(int value) { return Set(28, value); }
-      public Builder ClearCommunicatorWakeupFailures() { return Clear(28); }
       public Builder SetCommunicatorBitErrorRate(int value) { return Set(29, value); }
-      public Builder ClearCommunicatorBitErrorRate() { return Clear(29); }
     }
   }
   public sealed partial class DiagnosticsCurrentHealthCheckResultsRSP : pb::GeneratedMessage<DiagnosticsCurrentHealthCheckResultsRSP, DiagnosticsCurrentHealthCheckResultsRSP.Builder> {
     protected override pbfa::FieldAccessorTable<DiagnosticsCurrentHealthCheckResultsRSP, Builder> InternalFieldAccessors { get { return DisplayAPI.internal__static_melvalix_cyraRix_DiagnosticsCurrentHealthCheckResultsRSP__FieldAccessorTable; } }
     public scg::IList<DiagnosticsUpdateDeviceHealthCheckInfo> DeviceHealthCheckInfoList { get { return GetList<DiagnosticsUpdateDeviceHealthCheckInfo>(0); } }
-    public int DeviceHealthCheckInfoCount { get { return GetList<DiagnosticsUpdateDeviceHealthCheckInfo>(0).Count; } }
     public sealed partial class Builder : pb::GeneratedBuilder<DiagnosticsCurrentHealthCheckResultsRSP, Builder> {
       public Builder AddDeviceHealthCheckInfo(DiagnosticsUpdateDeviceHealthCheckInfo value) { return Add(0, value); }
-      public Builder AddRangeDeviceHealthCheckInfo(scg::IEnumerable<DiagnosticsUpdateDeviceHealthCheckInfo> values) { return AddRange(0, values); }
-      public Builder ClearDeviceHealthCheckInfo() { return Clear(0); }
     }
   }
   public sealed partial class PreConfiguredDisplaysSystemInfo : pb::GeneratedMessage<PreConfiguredDisplaysSystemInfo, PreConfiguredDisplaysSystemInfo.Builder> {
@@ -1355,15 +1111,10 @@ namespace melvalix.cyraRix {
     public int NumTimeslots { get { return Get<int>(4); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredDisplaysSystemInfo, Builder> {
       public Builder SetNetworkId(int value) { return Set(0, value); }
-      public Builder ClearNetworkId() { return Clear(0); }
       public Builder SetGuid(string value) { return Set(1, value); }
-      public Builder ClearGuid() { return Clear(1); }
       public Builder SetSite(string value) { return Set(2, value); }
-      public Builder ClearSite() { return Clear(2); }
       public Builder SetRegion(int value) { return Set(3, value); }
-      public Builder ClearRegion() { return Clear(3); }
       public Builder SetNumTimeslots(int value) { return Set(4, value); }
-      public Builder ClearNumTimeslots() { return Clear(4); }
     }
   }
   public sealed partial class PreConfiguredRFv4DisplaysAddress : pb::GeneratedMessage<PreConfiguredRFv4DisplaysAddress, PreConfiguredRFv4DisplaysAddress.Builder> {
@@ -1374,9 +1125,7 @@ namespace melvalix.cyraRix {
     public int Slot { get { return Get<int>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredRFv4DisplaysAddress, Builder> {
       public Builder SetRfAddress(int value) { return Set(0, value); }
-      public Builder ClearRfAddress() { return Clear(0); }
       public Builder SetSlot(int value) { return Set(1, value); }
-      public Builder ClearSlot() { return Clear(1); }
     }
   }
   public sealed partial class PreConfiguredDisplaysRfBlock : pb::GeneratedMessage<PreConfiguredDisplaysRfBlock, PreConfiguredDisplaysRfBlock.Builder> {
@@ -1384,26 +1133,17 @@ namespace melvalix.cyraRix {
     public bool HasPreConfiguredDisplaySystemInfo { get { return Has(0); } }
     public PreConfiguredDisplaysSystemInfo PreConfiguredDisplaySystemInfo { get { return Get<PreConfiguredDisplaysSystemInfo>(0); } }
     public scg::IList<int> RfAddressList { get { return GetList<int>(1); } }
-    public int RfAddressCount { get { return GetList<int>(1).Count; } }
     public scg::IList<PreConfiguredRFv4DisplaysAddress> PreConfiguredRfv4DisplayAddressList { get { return GetList<PreConfiguredRFv4DisplaysAddress>(2); } }
-    public int PreConfiguredRfv4DisplayAddressCount { get { return GetList<PreConfiguredRFv4DisplaysAddress>(2).Count; } }
     public bool HasBlockType { get { return Has(3); } }
     public PreConfiguredReserveBlockType BlockType { get { return Get<PreConfiguredReserveBlockType>(3); } }
     public bool HasVersion { get { return Has(4); } }
     public int Version { get { return Get<int>(4); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredDisplaysRfBlock, Builder> {
       public Builder SetPreConfiguredDisplaySystemInfo(PreConfiguredDisplaysSystemInfo value) { return Set(0, value); }
-      public Builder ClearPreConfiguredDisplaySystemInfo() { return Clear(0); }
       public Builder AddRfAddress(int value) { return Add(1, value); }
-      public Builder AddRangeRfAddress(scg::IEnumerable<int> values) { return AddRange(1, values); }
-      public Builder ClearRfAddress() { return Clear(1); }
       public Builder AddPreConfiguredRfv4DisplayAddress(PreConfiguredRFv4DisplaysAddress value) { return Add(2, value); }
-      public Builder AddRangePreConfiguredRfv4DisplayAddress(scg::IEnumerable<PreConfiguredRFv4DisplaysAddress> values) { return AddRange(2, values); }
-      public Builder ClearPreConfiguredRfv4DisplayAddress() { return Clear(2); }
       public Builder SetBlockType(PreConfiguredReserveBlockType value) { return Set(3, value); }
-      public Builder ClearBlockType() { return Clear(3); }
       public Builder SetVersion(int value) { return Set(4, value); }
-      public Builder ClearVersion() { return Clear(4); }
     }
   }
   public sealed partial class PreConfiguredDisplaysGetRfBlockRQT : pb::GeneratedMessage<PreConfiguredDisplaysGetRfBlockRQT, PreConfiguredDisplaysGetRfBlockRQT.Builder> {
@@ -1412,7 +1152,6 @@ namespace melvalix.cyraRix {
     public int BlockSize { get { return Get<int>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredDisplaysGetRfBlockRQT, Builder> {
       public Builder SetBlockSize(int value) { return Set(0, value); }
-      public Builder ClearBlockSize() { return Clear(0); }
     }
   }
   public sealed partial class PreConfiguredDisplaysGetRfBlockRSP : pb::GeneratedMessage<PreConfiguredDisplaysGetRfBlockRSP, PreConfiguredDisplaysGetRfBlockRSP.Builder> {
@@ -1421,7 +1160,6 @@ namespace melvalix.cyraRix {
     public PreConfiguredDisplaysRfBlock PreConfiguredDisplaysRfBlock { get { return Get<PreConfiguredDisplaysRfBlock>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredDisplaysGetRfBlockRSP, Builder> {
       public Builder SetPreConfiguredDisplaysRfBlock(PreConfiguredDisplaysRfBlock value) { return Set(0, value); }
-      public Builder ClearPreConfiguredDisplaysRfBlock() { return Clear(0); }
     }
   }
   public sealed partial class PreConfiguredDisplaysSetRfBlockRQT : pb::GeneratedMessage<PreConfiguredDisplaysSetRfBlockRQT, PreConfiguredDisplaysSetRfBlockRQT.Builder> {
@@ -1430,7 +1168,6 @@ namespace melvalix.cyraRix {
     public PreConfiguredDisplaysRfBlock PreConfiguredDisplaysRfBlock { get { return Get<PreConfiguredDisplaysRfBlock>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredDisplaysSetRfBlockRQT, Builder> {
       public Builder SetPreConfiguredDisplaysRfBlock(PreConfiguredDisplaysRfBlock value) { return Set(0, value); }
-      public Builder ClearPreConfiguredDisplaysRfBlock() { return Clear(0); }
     }
   }
   public sealed partial class PreConfiguredDisplaysSetRfBlockRSP : pb::GeneratedMessage<PreConfiguredDisplaysSetRfBlockRSP, PreConfiguredDisplaysSetRfBlockRSP.Builder> {
@@ -1441,9 +1178,7 @@ namespace melvalix.cyraRix {
     public int RfBlockSizeRfv4Set { get { return Get<int>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredDisplaysSetRfBlockRSP, Builder> {
       public Builder SetRfBlockSizeSet(int value) { return Set(0, value); }
-      public Builder ClearRfBlockSizeSet() { return Clear(0); }
       public Builder SetRfBlockSizeRfv4Set(int value) { return Set(1, value); }
-      public Builder ClearRfBlockSizeRfv4Set() { return Clear(1); }
     }
   }
   public sealed partial class PreConfiguredMelvaLix : pb::GeneratedMessage<PreConfiguredMelvaLix, PreConfiguredMelvaLix.Builder> {
@@ -1456,11 +1191,8 @@ namespace melvalix.cyraRix {
     public int Slot { get { return Get<int>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredMelvaLix, Builder> {
       public Builder SetSerialNumber(string value) { return Set(0, value); }
-      public Builder ClearSerialNumber() { return Clear(0); }
       public Builder SetRfAddress(int value) { return Set(1, value); }
-      public Builder ClearRfAddress() { return Clear(1); }
       public Builder SetSlot(int value) { return Set(2, value); }
-      public Builder ClearSlot() { return Clear(2); }
     }
   }
   public sealed partial class PreConfiguredDisplaysImportRQT : pb::GeneratedMessage<PreConfiguredDisplaysImportRQT, PreConfiguredDisplaysImportRQT.Builder> {
@@ -1468,17 +1200,12 @@ namespace melvalix.cyraRix {
     public bool HasPreConfiguredDisplaySystemInfo { get { return Has(0); } }
     public PreConfiguredDisplaysSystemInfo PreConfiguredDisplaySystemInfo { get { return Get<PreConfiguredDisplaysSystemInfo>(0); } }
     public scg::IList<PreConfiguredMelvaLix> PreConfiguredMelvaLixList { get { return GetList<PreConfiguredMelvaLix>(1); } }
-    public int PreConfiguredMelvaLixCount { get { return GetList<PreConfiguredMelvaLix>(1).Count; } }
     public bool HasVersion { get { return Has(2); } }
     public int Version { get { return Get<int>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredDisplaysImportRQT, Builder> {
       public Builder SetPreConfiguredDisplaySystemInfo(PreConfiguredDisplaysSystemInfo value) { return Set(0, value); }
-      public Builder ClearPreConfiguredDisplaySystemInfo() { return Clear(0); }
       public Builder AddPreConfiguredMelvaLix(PreConfiguredMelvaLix value) { return Add(1, value); }
-      public Builder AddRangePreConfiguredMelvaLix(scg::IEnumerable<PreConfiguredMelvaLix> values) { return AddRange(1, values); }
-      public Builder ClearPreConfiguredMelvaLix() { return Clear(1); }
       public Builder SetVersion(int value) { return Set(2, value); }
-      public Builder ClearVersion() { return Clear(2); }
     }
   }
   public sealed partial class PreConfiguredDisplaysImportRSP : pb::GeneratedMessage<PreConfiguredDisplaysImportRSP, PreConfiguredDisplaysImportRSP.Builder> {
@@ -1487,7 +1214,6 @@ namespace melvalix.cyraRix {
     public int NumImported { get { return Get<int>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredDisplaysImportRSP, Builder> {
       public Builder SetNumImported(int value) { return Set(0, value); }
-      public Builder ClearNumImported() { return Clear(0); }
     }
   }
   public sealed partial class PreConfiguredDisplaysExportRQT : pb::GeneratedMessage<PreConfiguredDisplaysExportRQT, PreConfiguredDisplaysExportRQT.Builder> {
@@ -1496,7 +1222,6 @@ namespace melvalix.cyraRix {
     public string Guid { get { return Get<string>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredDisplaysExportRQT, Builder> {
       public Builder SetGuid(string value) { return Set(0, value); }
-      public Builder ClearGuid() { return Clear(0); }
     }
   }
   public sealed partial class PreConfiguredDisplaysExportRSP : pb::GeneratedMessage<PreConfiguredDisplaysExportRSP, PreConfiguredDisplaysExportRSP.Builder> {
@@ -1504,17 +1229,12 @@ namespace melvalix.cyraRix {
     public bool HasPreConfiguredDisplaySystemInfo { get { return Has(0); } }
     public PreConfiguredDisplaysSystemInfo PreConfiguredDisplaySystemInfo { get { return Get<PreConfiguredDisplaysSystemInfo>(0); } }
     public scg::IList<PreConfiguredMelvaLix> PreConfiguredMelvaLixList { get { return GetList<PreConfiguredMelvaLix>(1); } }
-    public int PreConfiguredMelvaLixCount { get { return GetList<PreConfiguredMelvaLix>(1).Count; } }
     public bool HasVersion { get { return Has(2); } }
     public int Version { get { return Get<int>(2); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredDisplaysExportRSP, Builder> {
       public Builder SetPreConfiguredDisplaySystemInfo(PreConfiguredDisplaysSystemInfo value) { return Set(0, value); }
-      public Builder ClearPreConfiguredDisplaySystemInfo() { return Clear(0); }
       public Builder AddPreConfiguredMelvaLix(PreConfiguredMelvaLix value) { return Add(1, value); }
-      public Builder AddRangePreConfiguredMelvaLix(scg::IEnumerable<PreConfiguredMelvaLix> values) { return AddRange(1, values); }
-      public Builder ClearPreConfiguredMelvaLix() { return Clear(1); }
       public Builder SetVersion(int value) { return Set(2, value); }
-      public Builder ClearVersion() { return Clear(2); }
     }
   }
   public sealed partial class PreConfiguredDisplaysReleaseRfBlockRQT : pb::GeneratedMessage<PreConfiguredDisplaysReleaseRfBlockRQT, PreConfiguredDisplaysReleaseRfBlockRQT.Builder> {
@@ -1523,17 +1243,13 @@ namespace melvalix.cyraRix {
     public string Guid { get { return Get<string>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredDisplaysReleaseRfBlockRQT, Builder> {
       public Builder SetGuid(string value) { return Set(0, value); }
-      public Builder ClearGuid() { return Clear(0); }
     }
   }
   public sealed partial class PreConfiguredDisplaysRfBlockInfoRSP : pb::GeneratedMessage<PreConfiguredDisplaysRfBlockInfoRSP, PreConfiguredDisplaysRfBlockInfoRSP.Builder> {
     protected override pbfa::FieldAccessorTable<PreConfiguredDisplaysRfBlockInfoRSP, Builder> InternalFieldAccessors { get { return DisplayAPI.internal__static_melvalix_cyraRix_PreConfiguredDisplaysRfBlockInfoRSP__FieldAccessorTable; } }
     public scg::IList<PreConfiguredDisplaysRfBlockInfoRSP.Types.RfBlockInfo> RfBlockInfoListList { get { return GetList<PreConfiguredDisplaysRfBlockInfoRSP.Types.RfBlockInfo>(0); } }
-    public int RfBlockInfoListCount { get { return GetList<PreConfiguredDisplaysRfBlockInfoRSP.Types.RfBlockInfo>(0).Count; } }
     public sealed partial class Builder : pb::GeneratedBuilder<PreConfiguredDisplaysRfBlockInfoRSP, Builder> {
       public Builder AddRfBlockInfoList(PreConfiguredDisplaysRfBlockInfoRSP.Types.RfBlockInfo value) { return Add(0, value); }
-      public Builder AddRangeRfBlockInfoList(scg::IEnumerable<PreConfiguredDisplaysRfBlockInfoRSP.Types.RfBlockInfo> values) { return AddRange(0, values); }
-      public Builder ClearRfBlockInfoList() { return Clear(0); }
     }
     public static partial class Types {
       public sealed partial class RfBlockInfo : pb::GeneratedMessage<RfBlockInfo, RfBlockInfo.Builder> {
@@ -1544,9 +1260,7 @@ namespace melvalix.cyraRix {
         public int BlockSize { get { return Get<int>(1); } }
         public sealed partial class Builder : pb::GeneratedBuilder<RfBlockInfo, Builder> {
           public Builder SetBlockGuid(string value) { return Set(0, value); }
-          public Builder ClearBlockGuid() { return Clear(0); }
           public Builder SetBlockSize(int value) { return Set(1, value); }
-          public Builder ClearBlockSize() { return Clear(1); }
         }
       }
     }
@@ -1557,7 +1271,6 @@ namespace melvalix.cyraRix {
     public RfContract RfContract { get { return Get<RfContract>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<BeaconEnableRQT, Builder> {
       public Builder SetRfContract(RfContract value) { return Set(0, value); }
-      public Builder ClearRfContract() { return Clear(0); }
     }
   }
   public sealed partial class BeaconDisableRQT : pb::GeneratedMessage<BeaconDisableRQT, BeaconDisableRQT.Builder> {
@@ -1566,7 +1279,6 @@ namespace melvalix.cyraRix {
     public RfContract RfContract { get { return Get<RfContract>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<BeaconDisableRQT, Builder> {
       public Builder SetRfContract(RfContract value) { return Set(0, value); }
-      public Builder ClearRfContract() { return Clear(0); }
     }
   }
   public sealed partial class BeaconSetPropertiesRQT : pb::GeneratedMessage<BeaconSetPropertiesRQT, BeaconSetPropertiesRQT.Builder> {
@@ -1583,15 +1295,10 @@ namespace melvalix.cyraRix {
     public uint SyncLostIntervalSecs { get { return Get<uint>(4); } }
     public sealed partial class Builder : pb::GeneratedBuilder<BeaconSetPropertiesRQT, Builder> {
       public Builder SetRfContract(RfContract value) { return Set(0, value); }
-      public Builder ClearRfContract() { return Clear(0); }
       public Builder SetPowerLevel(BeaconPowerLevel value) { return Set(1, value); }
-      public Builder ClearPowerLevel() { return Clear(1); }
       public Builder SetTxIntervalMs(int value) { return Set(2, value); }
-      public Builder ClearTxIntervalMs() { return Clear(2); }
       public Builder SetSyncLostMode(BeaconSyncLossMode value) { return Set(3, value); }
-      public Builder ClearSyncLostMode() { return Clear(3); }
       public Builder SetSyncLostIntervalSecs(uint value) { return Set(4, value); }
-      public Builder ClearSyncLostIntervalSecs() { return Clear(4); }
     }
   }
   public sealed partial class BeaconData : pb::GeneratedMessage<BeaconData, BeaconData.Builder> {
@@ -1608,15 +1315,10 @@ namespace melvalix.cyraRix {
     public int MinorData2 { get { return Get<int>(4); } }
     public sealed partial class Builder : pb::GeneratedBuilder<BeaconData, Builder> {
       public Builder SetUuid(string value) { return Set(0, value); }
-      public Builder ClearUuid() { return Clear(0); }
       public Builder SetMajorData1(int value) { return Set(1, value); }
-      public Builder ClearMajorData1() { return Clear(1); }
       public Builder SetMajorData2(int value) { return Set(2, value); }
-      public Builder ClearMajorData2() { return Clear(2); }
       public Builder SetMinorData1(int value) { return Set(3, value); }
-      public Builder ClearMinorData1() { return Clear(3); }
       public Builder SetMinorData2(int value) { return Set(4, value); }
-      public Builder ClearMinorData2() { return Clear(4); }
     }
   }
   public sealed partial class EddystoneDataUID : pb::GeneratedMessage<EddystoneDataUID, EddystoneDataUID.Builder> {
@@ -1627,9 +1329,7 @@ namespace melvalix.cyraRix {
     public pb::ByteString InstanceId { get { return Get<pb::ByteString>(1); } }
     public sealed partial class Builder : pb::GeneratedBuilder<EddystoneDataUID, Builder> {
       public Builder SetNamespaceId(pb::ByteString value) { return Set(0, value); }
-      public Builder ClearNamespaceId() { return Clear(0); }
       public Builder SetInstanceId(pb::ByteString value) { return Set(1, value); }
-      public Builder ClearInstanceId() { return Clear(1); }
     }
   }
   public sealed partial class EddystoneDataURL : pb::GeneratedMessage<EddystoneDataURL, EddystoneDataURL.Builder> {
@@ -1638,7 +1338,6 @@ namespace melvalix.cyraRix {
     public string Url { get { return Get<string>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<EddystoneDataURL, Builder> {
       public Builder SetUrl(string value) { return Set(0, value); }
-      public Builder ClearUrl() { return Clear(0); }
     }
   }
   public sealed partial class BeaconSetDataRQT : pb::GeneratedMessage<BeaconSetDataRQT, BeaconSetDataRQT.Builder> {
@@ -1653,13 +1352,9 @@ namespace melvalix.cyraRix {
     public EddystoneDataURL EddystoneUrlData { get { return Get<EddystoneDataURL>(3); } }
     public sealed partial class Builder : pb::GeneratedBuilder<BeaconSetDataRQT, Builder> {
       public Builder SetRfContract(RfContract value) { return Set(0, value); }
-      public Builder ClearRfContract() { return Clear(0); }
       public Builder SetBeaconData(BeaconData value) { return Set(1, value); }
-      public Builder ClearBeaconData() { return Clear(1); }
       public Builder SetEddystoneUidData(EddystoneDataUID value) { return Set(2, value); }
-      public Builder ClearEddystoneUidData() { return Clear(2); }
       public Builder SetEddystoneUrlData(EddystoneDataURL value) { return Set(3, value); }
-      public Builder ClearEddystoneUrlData() { return Clear(3); }
     }
   }
   public sealed partial class BeaconClearDataRQT : pb::GeneratedMessage<BeaconClearDataRQT, BeaconClearDataRQT.Builder> {
@@ -1674,13 +1369,9 @@ namespace melvalix.cyraRix {
     public bool ClearEddystoneUrlData { get { return Get<bool>(3); } }
     public sealed partial class Builder : pb::GeneratedBuilder<BeaconClearDataRQT, Builder> {
       public Builder SetRfContract(RfContract value) { return Set(0, value); }
-      public Builder ClearRfContract() { return Clear(0); }
       public Builder SetClearBeaconData(bool value) { return Set(1, value); }
-      public Builder ClearClearBeaconData() { return Clear(1); }
       public Builder SetClearEddystoneUidData(bool value) { return Set(2, value); }
-      public Builder ClearClearEddystoneUidData() { return Clear(2); }
       public Builder SetClearEddystoneUrlData(bool value) { return Set(3, value); }
-      public Builder ClearClearEddystoneUrlData() { return Clear(3); }
     }
   }
   public sealed partial class BeaconGetSettingsRSP : pb::GeneratedMessage<BeaconGetSettingsRSP, BeaconGetSettingsRSP.Builder> {
@@ -1703,21 +1394,13 @@ namespace melvalix.cyraRix {
     public EddystoneDataURL EddystoneUrlData { get { return Get<EddystoneDataURL>(7); } }
     public sealed partial class Builder : pb::GeneratedBuilder<BeaconGetSettingsRSP, Builder> {
       public Builder SetEnabled(bool value) { return Set(0, value); }
-      public Builder ClearEnabled() { return Clear(0); }
       public Builder SetPowerLevel(BeaconPowerLevel value) { return Set(1, value); }
-      public Builder ClearPowerLevel() { return Clear(1); }
       public Builder SetTxIntervalMs(int value) { return Set(2, value); }
-      public Builder ClearTxIntervalMs() { return Clear(2); }
       public Builder SetSyncLostMode(BeaconSyncLossMode value) { return Set(3, value); }
-      public Builder ClearSyncLostMode() { return Clear(3); }
       public Builder SetSyncLostIntervalSecs(uint value) { return Set(4, value); }
-      public Builder ClearSyncLostIntervalSecs() { return Clear(4); }
       public Builder SetBeaconData(BeaconData value) { return Set(5, value); }
-      public Builder ClearBeaconData() { return Clear(5); }
       public Builder SetEddystoneUidData(EddystoneDataUID value) { return Set(6, value); }
-      public Builder ClearEddystoneUidData() { return Clear(6); }
       public Builder SetEddystoneUrlData(EddystoneDataURL value) { return Set(7, value); }
-      public Builder ClearEddystoneUrlData() { return Clear(7); }
     }
   }
   public sealed partial class EngineeringRQT : pb::GeneratedMessage<EngineeringRQT, EngineeringRQT.Builder> {
@@ -1732,13 +1415,9 @@ namespace melvalix.cyraRix {
     public bool BroadcastSession { get { return Get<bool>(3); } }
     public sealed partial class Builder : pb::GeneratedBuilder<EngineeringRQT, Builder> {
       public Builder SetSessionRequestData(pb::ByteString value) { return Set(0, value); }
-      public Builder ClearSessionRequestData() { return Clear(0); }
       public Builder SetRfContract(RfContract value) { return Set(1, value); }
-      public Builder ClearRfContract() { return Clear(1); }
       public Builder SetOnSuccess(uint value) { return Set(2, value); }
-      public Builder ClearOnSuccess() { return Clear(2); }
       public Builder SetBroadcastSession(bool value) { return Set(3, value); }
-      public Builder ClearBroadcastSession() { return Clear(3); }
     }
   }
   public sealed partial class EngineeringRSP : pb::GeneratedMessage<EngineeringRSP, EngineeringRSP.Builder> {
@@ -1747,7 +1426,6 @@ namespace melvalix.cyraRix {
     public pb::ByteString SessionResponseData { get { return Get<pb::ByteString>(0); } }
     public sealed partial class Builder : pb::GeneratedBuilder<EngineeringRSP, Builder> {
       public Builder SetSessionResponseData(pb::ByteString value) { return Set(0, value); }
-      public Builder ClearSessionResponseData() { return Clear(0); }
     }
   }
   public sealed partial class RpcRequest : pb::GeneratedMessage<RpcRequest, RpcRequest.Builder> {
@@ -1844,95 +1522,50 @@ namespace melvalix.cyraRix {
     public DisplayFlashRQT DisplayFlash { get { return Get<DisplayFlashRQT>(44); } }
     public sealed partial class Builder : pb::GeneratedBuilder<RpcRequest, Builder> {
       public Builder SetMessageType(MessageTypeRQT value) { return Set(0, value); }
-      public Builder ClearMessageType() { return Clear(0); }
       public Builder SetExpectedResponse(MessageTypeRSP value) { return Set(1, value); }
-      public Builder ClearExpectedResponse() { return Clear(1); }
       public Builder SetClientId(int value) { return Set(2, value); }
-      public Builder ClearClientId() { return Clear(2); }
       public Builder SetJobId(long value) { return Set(3, value); }
-      public Builder ClearJobId() { return Clear(3); }
       public Builder SetDisplay(string value) { return Set(4, value); }
-      public Builder ClearDisplay() { return Clear(4); }
       public Builder SetRegistration(RegistrationRQT value) { return Set(5, value); }
-      public Builder ClearRegistration() { return Clear(5); }
       public Builder SetDeregistration(DeregistrationRQT value) { return Set(6, value); }
-      public Builder ClearDeregistration() { return Clear(6); }
       public Builder SetHelloInfo(HelloInfoRQT value) { return Set(7, value); }
-      public Builder ClearHelloInfo() { return Clear(7); }
       public Builder SetDisplayAdd(DisplayAddRQT value) { return Set(8, value); }
-      public Builder ClearDisplayAdd() { return Clear(8); }
       public Builder SetDisplayRemove(DisplayRemoveRQT value) { return Set(9, value); }
-      public Builder ClearDisplayRemove() { return Clear(9); }
       public Builder SetDisplayDownload(DisplayDownloadRQT value) { return Set(10, value); }
-      public Builder ClearDisplayDownload() { return Clear(10); }
       public Builder SetDisplayBroadcastUpdate(DisplayBroadcastUpdateRQT value) { return Set(11, value); }
-      public Builder ClearDisplayBroadcastUpdate() { return Clear(11); }
       public Builder SetDisplayUpdate(DisplayUpdateRQT value) { return Set(12, value); }
-      public Builder ClearDisplayUpdate() { return Clear(12); }
       public Builder SetDisplayClear(DisplayClearRQT value) { return Set(13, value); }
-      public Builder ClearDisplayClear() { return Clear(13); }
       public Builder SetDisplayPing(DisplayPingRQT value) { return Set(14, value); }
-      public Builder ClearDisplayPing() { return Clear(14); }
       public Builder SetDisplayList(DisplayListRQT value) { return Set(15, value); }
-      public Builder ClearDisplayList() { return Clear(15); }
       public Builder SetJobCancel(JobCancelRQT value) { return Set(16, value); }
-      public Builder ClearJobCancel() { return Clear(16); }
       public Builder SetJobCurrentStatus(JobCurrentStatusRQT value) { return Set(17, value); }
-      public Builder ClearJobCurrentStatus() { return Clear(17); }
       public Builder SetCommunicatorAdd(CommunicatorAddRQT value) { return Set(18, value); }
-      public Builder ClearCommunicatorAdd() { return Clear(18); }
       public Builder SetCommunicatorRemove(CommunicatorRemoveRQT value) { return Set(19, value); }
-      public Builder ClearCommunicatorRemove() { return Clear(19); }
       public Builder SetCommunicatorGetConfiguration(CommunicatorGetConfigurationRQT value) { return Set(20, value); }
-      public Builder ClearCommunicatorGetConfiguration() { return Clear(20); }
       public Builder SetCommunicatorSetConfiguration(CommunicatorSetConfigurationRQT value) { return Set(21, value); }
-      public Builder ClearCommunicatorSetConfiguration() { return Clear(21); }
       public Builder SetCommunicatorList(CommunicatorListRQT value) { return Set(22, value); }
-      public Builder ClearCommunicatorList() { return Clear(22); }
       public Builder SetSystemRestore(SystemRestoreRQT value) { return Set(23, value); }
-      public Builder ClearSystemRestore() { return Clear(23); }
       public Builder SetDiagnosticsResyncDisplays(DiagnosticsResyncDisplaysRQT value) { return Set(24, value); }
-      public Builder ClearDiagnosticsResyncDisplays() { return Clear(24); }
       public Builder SetDiagnosticsRecoverDisplays(DiagnosticsRecoverDisplaysRQT value) { return Set(25, value); }
-      public Builder ClearDiagnosticsRecoverDisplays() { return Clear(25); }
       public Builder SetDiagnosticsRssiScanStart(DiagnosticsRssiScanStartRQT value) { return Set(26, value); }
-      public Builder ClearDiagnosticsRssiScanStart() { return Clear(26); }
       public Builder SetDiagnosticsRssiScanStop(DiagnosticsRssiScanStopRQT value) { return Set(27, value); }
-      public Builder ClearDiagnosticsRssiScanStop() { return Clear(27); }
       public Builder SetPreConfiguredDisplaysGetRfBlock(PreConfiguredDisplaysGetRfBlockRQT value) { return Set(28, value); }
-      public Builder ClearPreConfiguredDisplaysGetRfBlock() { return Clear(28); }
       public Builder SetPreConfiguredDisplaysSetRfBlock(PreConfiguredDisplaysSetRfBlockRQT value) { return Set(29, value); }
-      public Builder ClearPreConfiguredDisplaysSetRfBlock() { return Clear(29); }
       public Builder SetPreConfiguredDisplaysImport(PreConfiguredDisplaysImportRQT value) { return Set(30, value); }
-      public Builder ClearPreConfiguredDisplaysImport() { return Clear(30); }
       public Builder SetPreConfiguredDisplaysExport(PreConfiguredDisplaysExportRQT value) { return Set(31, value); }
-      public Builder ClearPreConfiguredDisplaysExport() { return Clear(31); }
       public Builder SetDisplayBroadcastClear(DisplayBroadcastClearRQT value) { return Set(32, value); }
-      public Builder ClearDisplayBroadcastClear() { return Clear(32); }
       public Builder SetBeaconEnable(BeaconEnableRQT value) { return Set(33, value); }
-      public Builder ClearBeaconEnable() { return Clear(33); }
       public Builder SetBeaconDisable(BeaconDisableRQT value) { return Set(34, value); }
-      public Builder ClearBeaconDisable() { return Clear(34); }
       public Builder SetBeaconSetProperties(BeaconSetPropertiesRQT value) { return Set(35, value); }
-      public Builder ClearBeaconSetProperties() { return Clear(35); }
       public Builder SetBeaconSetData(BeaconSetDataRQT value) { return Set(36, value); }
-      public Builder ClearBeaconSetData() { return Clear(36); }
       public Builder SetEngineering(EngineeringRQT value) { return Set(37, value); }
-      public Builder ClearEngineering() { return Clear(37); }
       public Builder SetUpdateTag(string value) { return Set(38, value); }
-      public Builder ClearUpdateTag() { return Clear(38); }
       public Builder SetDiagnosticsRangeTestDisplayDownload(DiagnosticsRangeTestDisplayDownloadRQT value) { return Set(39, value); }
-      public Builder ClearDiagnosticsRangeTestDisplayDownload() { return Clear(39); }
       public Builder SetSystemSetSchedulerSettings(SystemSetSchedulerSettingsRQT value) { return Set(40, value); }
-      public Builder ClearSystemSetSchedulerSettings() { return Clear(40); }
       public Builder SetPreConfiguredDisplaysReleaseRfBlock(PreConfiguredDisplaysReleaseRfBlockRQT value) { return Set(41, value); }
-      public Builder ClearPreConfiguredDisplaysReleaseRfBlock() { return Clear(41); }
       public Builder SetBeaconClearData(BeaconClearDataRQT value) { return Set(42, value); }
-      public Builder ClearBeaconClearData() { return Clear(42); }
       public Builder SetDiagnosticsCurrentHealthCheckResults(DiagnosticsCurrentHealthCheckResultsRQT value) { return Set(43, value); }
-      public Builder ClearDiagnosticsCurrentHealthCheckResults() { return Clear(43); }
       public Builder SetDisplayFlash(DisplayFlashRQT value) { return Set(44, value); }
-      public Builder ClearDisplayFlash() { return Clear(44); }
     }
   }
   public sealed partial class RpcResponse : pb::GeneratedMessage<RpcResponse, RpcResponse.Builder> {
@@ -2031,97 +1664,51 @@ namespace melvalix.cyraRix {
     public int RfVersion { get { return Get<int>(45); } }
     public sealed partial class Builder : pb::GeneratedBuilder<RpcResponse, Builder> {
       public Builder SetMessageType(MessageTypeRSP value) { return Set(0, value); }
-      public Builder ClearMessageType() { return Clear(0); }
       public Builder SetClientId(int value) { return Set(1, value); }
-      public Builder ClearClientId() { return Clear(1); }
       public Builder SetJobId(long value) { return Set(2, value); }
-      public Builder ClearJobId() { return Clear(2); }
       public Builder SetAttempts(uint value) { return Set(3, value); }
-      public Builder ClearAttempts() { return Clear(3); }
       public Builder SetRpcStatus(RpcReturnStatus value) { return Set(4, value); }
-      public Builder ClearRpcStatus() { return Clear(4); }
       public Builder SetJobStatus(JobStatus value) { return Set(5, value); }
-      public Builder ClearJobStatus() { return Clear(5); }
       public Builder SetJobFailureReason(JobFailureReason value) { return Set(6, value); }
-      public Builder ClearJobFailureReason() { return Clear(6); }
       public Builder SetCommunicator(string value) { return Set(7, value); }
-      public Builder ClearCommunicator() { return Clear(7); }
       public Builder SetDisplay(string value) { return Set(8, value); }
-      public Builder ClearDisplay() { return Clear(8); }
       public Builder SetUpdateTag(string value) { return Set(9, value); }
-      public Builder ClearUpdateTag() { return Clear(9); }
       public Builder SetLowBattery(bool value) { return Set(10, value); }
-      public Builder ClearLowBattery() { return Clear(10); }
       public Builder SetSystemStatus(SystemStatusChangeRSP value) { return Set(11, value); }
-      public Builder ClearSystemStatus() { return Clear(11); }
       public Builder SetServerInfo(ServerInfoRSP value) { return Set(12, value); }
-      public Builder ClearServerInfo() { return Clear(12); }
       public Builder SetRegistration(RegistrationRSP value) { return Set(13, value); }
-      public Builder ClearRegistration() { return Clear(13); }
       public Builder SetDisplayAdd(DisplayAddRSP value) { return Set(14, value); }
-      public Builder ClearDisplayAdd() { return Clear(14); }
       public Builder SetDisplayRemove(DisplayRemoveRSP value) { return Set(15, value); }
-      public Builder ClearDisplayRemove() { return Clear(15); }
       public Builder SetDisplayDownload(DisplayDownloadRSP value) { return Set(16, value); }
-      public Builder ClearDisplayDownload() { return Clear(16); }
       public Builder SetDisplayBroadcastUpdate(DisplayBroadcastUpdateRSP value) { return Set(17, value); }
-      public Builder ClearDisplayBroadcastUpdate() { return Clear(17); }
       public Builder SetDisplayUpdate(DisplayUpdateRSP value) { return Set(18, value); }
-      public Builder ClearDisplayUpdate() { return Clear(18); }
       public Builder SetDisplayPing(DisplayPingRSP value) { return Set(19, value); }
-      public Builder ClearDisplayPing() { return Clear(19); }
       public Builder SetDisplayProperties(DisplayPropertiesRSP value) { return Set(20, value); }
-      public Builder ClearDisplayProperties() { return Clear(20); }
       public Builder SetDisplayList(DisplayListRSP value) { return Set(21, value); }
-      public Builder ClearDisplayList() { return Clear(21); }
       public Builder SetJobCurrentStatus(JobCurrentStatusRSP value) { return Set(22, value); }
-      public Builder ClearJobCurrentStatus() { return Clear(22); }
       public Builder SetCommunicatorGetConfiguration(CommunicatorGetConfigurationRSP value) { return Set(23, value); }
-      public Builder ClearCommunicatorGetConfiguration() { return Clear(23); }
       public Builder SetCommunicatorList(CommunicatorListRSP value) { return Set(24, value); }
-      public Builder ClearCommunicatorList() { return Clear(24); }
       public Builder SetSystemInfo(SystemInfoRSP value) { return Set(25, value); }
-      public Builder ClearSystemInfo() { return Clear(25); }
       public Builder SetSystemCurrentStatus(SystemCurrentStatusRSP value) { return Set(26, value); }
-      public Builder ClearSystemCurrentStatus() { return Clear(26); }
       public Builder SetSystemBackup(SystemBackupRSP value) { return Set(27, value); }
-      public Builder ClearSystemBackup() { return Clear(27); }
       public Builder SetSystemRestore(SystemRestoreRSP value) { return Set(28, value); }
-      public Builder ClearSystemRestore() { return Clear(28); }
       public Builder SetDiagnosticsRecoverDisplays(DiagnosticsRecoverDisplaysRSP value) { return Set(29, value); }
-      public Builder ClearDiagnosticsRecoverDisplays() { return Clear(29); }
       public Builder SetDiagnosticsRssiScan(DiagnosticsRssiScanDataRSP value) { return Set(30, value); }
-      public Builder ClearDiagnosticsRssiScan() { return Clear(30); }
       public Builder SetPreConfiguredDisplaysGetRfBlock(PreConfiguredDisplaysGetRfBlockRSP value) { return Set(31, value); }
-      public Builder ClearPreConfiguredDisplaysGetRfBlock() { return Clear(31); }
       public Builder SetPreConfiguredDisplaysExport(PreConfiguredDisplaysExportRSP value) { return Set(32, value); }
-      public Builder ClearPreConfiguredDisplaysExport() { return Clear(32); }
       public Builder SetDisplayBroadcastClear(DisplayBroadcastClearRSP value) { return Set(33, value); }
-      public Builder ClearDisplayBroadcastClear() { return Clear(33); }
       public Builder SetBeaconGetSettings(BeaconGetSettingsRSP value) { return Set(34, value); }
-      public Builder ClearBeaconGetSettings() { return Clear(34); }
       public Builder SetEngineering(EngineeringRSP value) { return Set(35, value); }
-      public Builder ClearEngineering() { return Clear(35); }
       public Builder SetCommunicatorRfStats(CommunicatorRfStats value) { return Set(36, value); }
-      public Builder ClearCommunicatorRfStats() { return Clear(36); }
       public Builder SetRangeTestDisplayDownload(DiagnosticsRangeTestDisplayDownloadRSP value) { return Set(37, value); }
-      public Builder ClearRangeTestDisplayDownload() { return Clear(37); }
       public Builder SetSystemGetSchedulerSettings(SystemGetSchedulerSettingsRSP value) { return Set(38, value); }
-      public Builder ClearSystemGetSchedulerSettings() { return Clear(38); }
       public Builder SetRoamReason(RoamReason value) { return Set(39, value); }
-      public Builder ClearRoamReason() { return Clear(39); }
       public Builder SetCachedEntry(bool value) { return Set(40, value); }
-      public Builder ClearCachedEntry() { return Clear(40); }
       public Builder SetPreConfiguredDisplaysRfBlockInfo(PreConfiguredDisplaysRfBlockInfoRSP value) { return Set(41, value); }
-      public Builder ClearPreConfiguredDisplaysRfBlockInfo() { return Clear(41); }
       public Builder SetPreConfiguredDisplaysSetRfBlock(PreConfiguredDisplaysSetRfBlockRSP value) { return Set(42, value); }
-      public Builder ClearPreConfiguredDisplaysSetRfBlock() { return Clear(42); }
       public Builder SetPreConfiguredDisplaysImport(PreConfiguredDisplaysImportRSP value) { return Set(43, value); }
-      public Builder ClearPreConfiguredDisplaysImport() { return Clear(43); }
       public Builder SetDiagnosticsCurrentHealthCheckResults(DiagnosticsCurrentHealthCheckResultsRSP value) { return Set(44, value); }
-      public Builder ClearDiagnosticsCurrentHealthCheckResults() { return Clear(44); }
       public Builder SetRfVersion(int value) { return Set(45, value); }
-      public Builder ClearRfVersion() { return Clear(45); }
     }
   }
 }

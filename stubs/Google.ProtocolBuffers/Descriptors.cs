@@ -49,7 +49,7 @@ namespace Google.ProtocolBuffers.Descriptors {
       Name = proto.Name;
       FullName = FileDescriptor.Join(scope, Name);
       types.Add("." + FullName, this);
-      EnumTypes = proto.EnumType.Select(e => new EnumDescriptor(e, FullName, types)).ToList().AsReadOnly();
+      foreach (EnumDescriptorProto e in proto.EnumType) new EnumDescriptor(e, FullName, types);
       NestedTypes = proto.NestedType.Select(m => new MessageDescriptor(m, FullName, types)).ToList().AsReadOnly();
       Fields = proto.Field.Select(f => new FieldDescriptor(f)).ToList().AsReadOnly();
       Extensions = proto.Extension.Select(f => new FieldDescriptor(f)).ToList().AsReadOnly();
@@ -60,7 +60,6 @@ namespace Google.ProtocolBuffers.Descriptors {
     /// <summary>The fields in schema order.</summary>
     public IList<FieldDescriptor> Fields { get; }
     public IList<MessageDescriptor> NestedTypes { get; }
-    public IList<EnumDescriptor> EnumTypes { get; }
   }
 
   public sealed partial class FieldDescriptor {
@@ -79,7 +78,6 @@ namespace Google.ProtocolBuffers.Descriptors {
     public int FieldNumber { get { return proto.Number; } }
     public FieldType FieldType { get { return (FieldType)proto.Type; } }
     public bool IsRepeated { get { return proto.Label == FieldDescriptorProto.Types.Label.Repeated; } }
-    public MessageDescriptor MessageType { get; private set; }
     public EnumDescriptor EnumType { get; private set; }
     /// <summary>
     /// The value an unset field reads as: the schema's default, else the type's zero value (the
@@ -92,7 +90,6 @@ namespace Google.ProtocolBuffers.Descriptors {
       switch (FieldType) {
         case FieldType.Message:
         case FieldType.Group:
-          MessageType = (MessageDescriptor)types[proto.TypeName];
           break;
         case FieldType.Enum:
           EnumType = (EnumDescriptor)types[proto.TypeName];
@@ -123,7 +120,6 @@ namespace Google.ProtocolBuffers.Descriptors {
       types.Add("." + FullName, this);
     }
 
-    public string Name { get { return proto.Name; } }
     public string FullName { get; }
 
     /// <summary>The number of the named value; the first value's number when name is null.</summary>

@@ -10,7 +10,6 @@ using GP = global::Google.Protobuf;
 
 namespace Google.ProtocolBuffers {
   public partial interface IMessage {
-    MessageDescriptor DescriptorForType { get; }
     int SerializedSize { get; }
     void WriteTo(ICodedOutputStream output);
     IBuilder ToBuilder();
@@ -37,8 +36,6 @@ namespace Google.ProtocolBuffers {
       get { return defaultInstance ?? (defaultInstance = (TMessage)Activator.CreateInstance(typeof(TMessage), true)); }
     }
 
-    public static MessageDescriptor Descriptor { get { return DefaultInstance.DescriptorForType; } }
-
     public static TBuilder CreateBuilder() {
       return (TBuilder)Activator.CreateInstance(typeof(TBuilder), true);
     }
@@ -52,14 +49,6 @@ namespace Google.ProtocolBuffers {
 
     public static TMessage ParseFrom(byte[] data) {
       return CreateBuilder().MergeFrom(data).BuildParsed();
-    }
-
-    public static TMessage ParseFrom(ByteString data) {
-      return CreateBuilder().MergeFrom(data).BuildParsed();
-    }
-
-    public static TMessage ParseFrom(Stream input) {
-      return CreateBuilder().MergeFrom(input).BuildParsed();
     }
 
     /// <summary>Reads one length-prefixed message; null when the stream is already at its end.</summary>
@@ -116,15 +105,6 @@ namespace Google.ProtocolBuffers {
       WriteTo(new CodedOutputStream(output));
       output.CheckNoSpaceLeft();
       return data;
-    }
-
-    public ByteString ToByteString() {
-      return new ByteString(ToByteArray());
-    }
-
-    public void WriteTo(Stream output) {
-      using (GP.CodedOutputStream coded = new GP.CodedOutputStream(output, true))
-        WriteTo(new CodedOutputStream(coded));
     }
 
     /// <summary>Writes the size as a varint, then the message.</summary>
@@ -344,11 +324,6 @@ namespace Google.ProtocolBuffers {
     protected TBuilder Set(int index, object value) {
       ThrowHelper.ThrowIfNull(value, "value");
       MessageBeingBuilt.Values[index] = value;
-      return ThisBuilder;
-    }
-
-    protected TBuilder Clear(int index) {
-      MessageBeingBuilt.Values[index] = null;
       return ThisBuilder;
     }
 

@@ -164,15 +164,8 @@ namespace Google.ProtocolBuffers {
 
   /// <summary>An extension holding one value (not repeated).</summary>
   public sealed partial class GeneratedSingleExtension<TContainer> : GeneratedExtensionBase<TContainer> {
-    /// <summary>The extension's field in the schema.</summary>
-    private readonly FieldDescriptor descriptor;
-
-    private GeneratedSingleExtension(FieldDescriptor descriptor) {
-      this.descriptor = descriptor;
-    }
-
     public static GeneratedSingleExtension<TContainer> CreateInstance(FieldDescriptor descriptor) {
-      return new GeneratedSingleExtension<TContainer>(descriptor);
+      return new GeneratedSingleExtension<TContainer>();
     }
   }
 }

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Text;
 using Google.ProtocolBuffers.Descriptors;
 using GP = global::Google.Protobuf;
 
@@ -21,10 +20,6 @@ namespace Google.ProtocolBuffers {
 
     public static ByteString CopyFrom(byte[] bytes) {
       return new ByteString((byte[])bytes.Clone());
-    }
-
-    public static ByteString CopyFromUtf8(string text) {
-      return new ByteString(Encoding.UTF8.GetBytes(text));
     }
 
     public byte[] ToByteArray() {

@@ -24,11 +24,11 @@ namespace Messages.Tests {
       RpcRequest request = RpcRequest.CreateBuilder()
           .SetMessageType(MessageTypeRQT.Registration_RQT)
           .SetRegistration(RegistrationRQT.CreateBuilder().SetClientName("migration").SetVersionMajor(4000000000)
-              .SetLicenseData(ByteString.CopyFromUtf8("ZC12345678")).Build())
+              .SetLicenseData(ByteString.CopyFrom(System.Text.Encoding.UTF8.GetBytes("ZC12345678"))).Build())
           .SetJobCancel(JobCancelRQT.CreateBuilder().AddCancelJobList(7).AddRangeCancelJobList(new long[] { 8, -9 })
               .SetCancelMode(JobCancelRQT.Types.CancelMode.ClientOnly).Build())
           .Build();
-      RpcRequest read = RpcRequest.ParseFrom(request.ToByteString());
+      RpcRequest read = RpcRequest.ParseFrom(request.ToByteArray());
       Assert.Equal(MessageTypeRQT.Registration_RQT, read.MessageType);
       Assert.Equal("migration", read.Registration.ClientName);
       Assert.Equal(4000000000u, read.Registration.VersionMajor);

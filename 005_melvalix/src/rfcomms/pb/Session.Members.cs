@@ -301,9 +301,6 @@ namespace melvalix.rfcomms.pb {
                 return this;
               }
 
-              public bool HasNumResyncs {
-                get { return result.hasNumResyncs; }
-              }
               public Types.RFStatConfig NumResyncs {
                 get { return result.NumResyncs; }
                 set { SetNumResyncs(value); }
@@ -456,7 +453,6 @@ namespace melvalix.rfcomms.pb {
               get { return global::melvalix.rfcomms.pb.Rfcomms.internal__static_melvalix_rfcomms_pb_Session_CmdSetDisplayParametersEPD_Request__FieldAccessorTable; }
             }
 
-            public const int TargetAsicVersionFieldNumber = 1;
             private bool hasTargetAsicVersion;
             private Types.EPDAsicVersion targetAsicVersion_ = Types.EPDAsicVersion.EPDAsicVersionSSD1606;
             public bool HasTargetAsicVersion {
@@ -466,7 +462,6 @@ namespace melvalix.rfcomms.pb {
               get { return targetAsicVersion_; }
             }
 
-            public const int GateLineTimeFieldNumber = 2;
             private bool hasGateLineTime;
             private Types.EPDGateLine gateLineTime_;
             public bool HasGateLineTime {
@@ -476,7 +471,6 @@ namespace melvalix.rfcomms.pb {
               get { return gateLineTime_ ?? Types.EPDGateLine.DefaultInstance; }
             }
 
-            public const int DummyLinesFieldNumber = 3;
             private bool hasDummyLines;
             private Types.EPDDummyLines dummyLines_;
             public bool HasDummyLines {
@@ -679,9 +673,6 @@ namespace melvalix.rfcomms.pb {
                     return this;
                   }
 
-                  public bool HasEnabled {
-                    get { return result.hasEnabled; }
-                  }
                   public bool Enabled {
                     get { return result.Enabled; }
                     set { SetEnabled(value); }
@@ -692,16 +683,7 @@ namespace melvalix.rfcomms.pb {
                     result.enabled_ = value;
                     return this;
                   }
-                  public Builder ClearEnabled() {
-                    PrepareBuilder();
-                    result.hasEnabled = false;
-                    result.enabled_ = false;
-                    return this;
-                  }
 
-                  public bool HasGateLineTime {
-                    get { return result.hasGateLineTime; }
-                  }
                   public DisplayParamEPDGateLineTimeEnum GateLineTime {
                     get { return result.GateLineTime; }
                     set { SetGateLineTime(value); }
@@ -710,12 +692,6 @@ namespace melvalix.rfcomms.pb {
                     PrepareBuilder();
                     result.hasGateLineTime = true;
                     result.gateLineTime_ = value;
-                    return this;
-                  }
-                  public Builder ClearGateLineTime() {
-                    PrepareBuilder();
-                    result.hasGateLineTime = false;
-                    result.gateLineTime_ = DisplayParamEPDGateLineTimeEnum.SSD1606_GATE_TIME_60_US;
                     return this;
                   }
                 }
@@ -773,7 +749,6 @@ namespace melvalix.rfcomms.pb {
               get { return global::melvalix.rfcomms.pb.Rfcomms.internal__static_melvalix_rfcomms_pb_Session_CmdSetBleBeaconParameters_Request__FieldAccessorTable; }
             }
 
-            public const int BleBeaconTxPowerFieldNumber = 1;
             private bool hasBleBeaconTxPower;
             private Types.BLEBeaconTxPower bleBeaconTxPower_ = Types.BLEBeaconTxPower.BLEBeaconTxPowerMinus23DBM;
             public bool HasBleBeaconTxPower {
@@ -783,7 +758,6 @@ namespace melvalix.rfcomms.pb {
               get { return bleBeaconTxPower_; }
             }
 
-            public const int BleBeaconSyncLostModeFieldNumber = 2;
             private bool hasBleBeaconSyncLostMode;
             private Types.BLEBeaconSyncLostMode bleBeaconSyncLostMode_ = Types.BLEBeaconSyncLostMode.DisableBeaconTxImmediately;
             public bool HasBleBeaconSyncLostMode {
@@ -793,7 +767,6 @@ namespace melvalix.rfcomms.pb {
               get { return bleBeaconSyncLostMode_; }
             }
 
-            public const int SyncLostIntervalSecsFieldNumber = 3;
             private bool hasSyncLostIntervalSecs;
             private uint syncLostIntervalSecs_;
             public bool HasSyncLostIntervalSecs {
@@ -803,7 +776,6 @@ namespace melvalix.rfcomms.pb {
               get { return syncLostIntervalSecs_; }
             }
 
-            public const int BleBeaconTxIntervalMsFieldNumber = 4;
             private bool hasBleBeaconTxIntervalMs;
             private uint bleBeaconTxIntervalMs_;
             public bool HasBleBeaconTxIntervalMs {
@@ -813,7 +785,6 @@ namespace melvalix.rfcomms.pb {
               get { return bleBeaconTxIntervalMs_; }
             }
 
-            public const int AdvertisementChannelsEnabledFieldNumber = 5;
             private pbc::PopsicleList<Types.AdvertisementChannels> advertisementChannelsEnabled_ = new pbc::PopsicleList<Types.AdvertisementChannels>();
             public int AdvertisementChannelsEnabledCount {
               get { return advertisementChannelsEnabled_.Count; }
@@ -822,7 +793,6 @@ namespace melvalix.rfcomms.pb {
               return advertisementChannelsEnabled_[index];
             }
 
-            public const int CalibratedRssiValueBeaconFieldNumber = 6;
             private bool hasCalibratedRssiValueBeacon;
             private int calibratedRssiValueBeacon_;
             public bool HasCalibratedRssiValueBeacon {
@@ -832,7 +802,6 @@ namespace melvalix.rfcomms.pb {
               get { return calibratedRssiValueBeacon_; }
             }
 
-            public const int CalibratedRssiValueEddystoneFieldNumber = 7;
             private bool hasCalibratedRssiValueEddystone;
             private int calibratedRssiValueEddystone_;
             public bool HasCalibratedRssiValueEddystone {
@@ -1068,9 +1037,6 @@ namespace melvalix.rfcomms.pb {
                 return this;
               }
 
-              public bool HasErrorCode {
-                get { return result.hasErrorCode; }
-              }
               public Types.InvalidParameterErrorCode ErrorCode {
                 get { return result.ErrorCode; }
                 set { SetErrorCode(value); }
@@ -1079,12 +1045,6 @@ namespace melvalix.rfcomms.pb {
                 PrepareBuilder();
                 result.hasErrorCode = true;
                 result.errorCode_ = value;
-                return this;
-              }
-              public Builder ClearErrorCode() {
-                PrepareBuilder();
-                result.hasErrorCode = false;
-                result.errorCode_ = Types.InvalidParameterErrorCode.InvalidParameterNone;
                 return this;
               }
             }

@@ -37,7 +37,6 @@ namespace melvalix.rfcomms.pb {
               get { return global::melvalix.rfcomms.pb.Rfcomms.internal__static_melvalix_rfcomms_pb_Transport_Config_CompletedResponse__FieldAccessorTable; }
             }
 
-            public const int ErrorFieldNumber = 1;
             private bool hasError;
             private Types.TransportConfigCompletedError error_ = Types.TransportConfigCompletedError.TransportConfigCompletedErrorNone;
             public bool HasError {
@@ -47,7 +46,6 @@ namespace melvalix.rfcomms.pb {
               get { return error_; }
             }
 
-            public const int UsedUsbRecoveryFieldNumber = 2;
             private bool hasUsedUsbRecovery;
             private bool usedUsbRecovery_;
             public bool HasUsedUsbRecovery {
@@ -121,7 +119,6 @@ namespace melvalix.rfcomms.pb {
               get { return global::melvalix.rfcomms.pb.Rfcomms.internal__static_melvalix_rfcomms_pb_Transport_DisplayConfig_CompletedResponse__FieldAccessorTable; }
             }
 
-            public const int ErrorFieldNumber = 1;
             private bool hasError;
             private Types.ErrorCode error_ = Types.ErrorCode.ErrorCodeNone;
             public bool HasError {
@@ -131,7 +128,6 @@ namespace melvalix.rfcomms.pb {
               get { return error_; }
             }
 
-            public const int MissedLastAckFieldNumber = 2;
             private bool hasMissedLastAck;
             private bool missedLastAck_;
             public bool HasMissedLastAck {
@@ -339,9 +335,6 @@ namespace melvalix.rfcomms.pb {
                 return this;
               }
 
-              public bool HasResetStats {
-                get { return result.hasResetStats; }
-              }
               public bool ResetStats {
                 get { return result.ResetStats; }
                 set { SetResetStats(value); }
@@ -350,12 +343,6 @@ namespace melvalix.rfcomms.pb {
                 PrepareBuilder();
                 result.hasResetStats = true;
                 result.resetStats_ = value;
-                return this;
-              }
-              public Builder ClearResetStats() {
-                PrepareBuilder();
-                result.hasResetStats = false;
-                result.resetStats_ = false;
                 return this;
               }
             }
