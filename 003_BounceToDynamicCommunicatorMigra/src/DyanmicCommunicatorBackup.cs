@@ -172,7 +172,7 @@ namespace BounceToDynamicCommunicatorMigrationTool
       using (FileStream compressedDataStream = File.Open(gzFilePath, FileMode.Open))
       {  
         Signer signer = new Signer();
-        signer.CreateToSign("BounceToDynamicCommunicatorMigrationTool.dbbackup_dsa_priv.der");
+        signer.CreateToSign(Environment.GetEnvironmentVariable("DBBACKUP_DSA_PRIV_KEY"));
         signer.Process(compressedDataStream);
         signature = signer.Sign();
       }

@@ -33,13 +33,13 @@ namespace BounceToDynamicCommunicatorMigrationTool
         /// <summary>
         /// This method will setup the signing object
         /// </summary>
-        /// <param name="key">The key to use for signature</param>
+        /// <param name="key">The path of the private key file to sign with; the key is not shipped in the assembly</param>
         public void CreateToSign(string key)
         {
             _signer = SignerUtilities.GetSigner("SHA256withDSA");
-            using (Stream s = Assembly.GetExecutingAssembly().GetManifestResourceStream(key))
+            using (Stream s = File.OpenRead(key))
             {
-                // The resource holds a DER sequence of six integers; index 0 is skipped and the
+                // The file holds a DER sequence of six integers; index 0 is skipped and the
                 // rest are read as p, q, g, y, x.
                 Asn1Sequence data = (Asn1Sequence)Asn1Object.FromStream(s);
 

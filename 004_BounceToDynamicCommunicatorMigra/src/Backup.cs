@@ -128,7 +128,7 @@ namespace BounceToDynamicCommunicatorMigrationTool
             using (FileStream compressedDbStream = System.IO.File.Open(gzipFile, FileMode.Open))
             {
                 Signer signer = new Signer();
-                signer.CreateToSign("BounceToDynamicCommunicatorMigrationTool.dbbackup_dsa_priv.der");
+                signer.CreateToSign(Environment.GetEnvironmentVariable("DBBACKUP_DSA_PRIV_KEY"));
                 signer.Process(compressedDbStream);
                 signature = signer.Sign();
             }

@@ -31,9 +31,10 @@ namespace BounceToDynamicCommunicatorMigrationTool
         public void CreateToSign(string key)
         {
             _signer = SignerUtilities.GetSigner("SHA256withDSA");
-            using (Stream privKeyStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(key))
+            // key is the path of the private key file; the key is not shipped in the assembly.
+            using (Stream privKeyStream = File.OpenRead(key))
             {
-                // The embedded private key is a raw six-element DER sequence: version, p, q, g, y,
+                // The private key file is a raw six-element DER sequence: version, p, q, g, y,
                 // x.
                 var sequence = (Asn1Sequence) Asn1Sequence.FromStream(privKeyStream);
                 // Any other element count means the resource is not this key layout, so parsing

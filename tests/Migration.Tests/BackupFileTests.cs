@@ -18,6 +18,7 @@ namespace Migration.Tests
                 string backup = new DyanmicCommunicatorBackup().Create(new FileInfo(source));
                 string extracted = new DyanmicCommunicatorBackup().Extract(new FileInfo(backup));
                 Assert.Equal(data, File.ReadAllBytes(extracted));
+                Assert.DoesNotContain("BounceToDynamicCommunicatorMigrationTool.dbbackup_dsa_priv.der", typeof(Signer).Assembly.GetManifestResourceNames());
 
                 byte[] signed = File.ReadAllBytes(backup);
                 signed[signed.Length - 10] ^= 0x01;

@@ -17,6 +17,12 @@ namespace Migration.Tests
     {
         public static readonly string Samples = Path.Combine(AppContext.BaseDirectory, "samples");
 
+        /// <summary>The program signs with the private key file that this setting names; it and the runs it starts use the project's pair.</summary>
+        static Runs()
+        {
+            Environment.SetEnvironmentVariable("DBBACKUP_DSA_PRIV_KEY", Path.Combine(AppContext.BaseDirectory, "dbbackup_dsa_priv.der"));
+        }
+
         public static Process Start(string dll, string args, string workDir = null)
         {
             var psi = new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet", $"\"{Path.Combine(AppContext.BaseDirectory, dll)}\" {args}")
