@@ -30,6 +30,11 @@ namespace BounceToDynamicCommunicatorMigrationTool
         // Communication data
         private readonly ManualResetEvent _eventSuccess = new ManualResetEvent(false);
         /// <summary>
+        /// A failure reported to the job-change callback. The callback sets it with the event, so
+        /// the waiting method throws it instead of waiting for its timeout.
+        /// </summary>
+        private Exception _jobFailure;
+        /// <summary>
         /// Stays -1 until a successful display list job reports a count, so a caller that reads it
         /// before then gets -1.
         /// </summary>
@@ -68,6 +73,7 @@ namespace BounceToDynamicCommunicatorMigrationTool
             // The event is reset before Connect so that a signal left over from an earlier job
             // cannot satisfy this wait.
             _eventSuccess.Reset();
+            _jobFailure = null;
             BRes_M connectRes = _displayApi.Connect(_license.LicenseFqp, communicator, -1, false, true, false);
             if (connectRes != BRes_M.OK)
             {
@@ -77,9 +83,12 @@ namespace BounceToDynamicCommunicatorMigrationTool
             // the seconds slot: with 30 the wait here is 30 seconds.
             if (!_eventSuccess.WaitOne(new TimeSpan(0, 0, RegistrationTimeOutSeconds)))
             {
-                // A failed registration or a version mismatch throws inside the callback and never
-                // sets the event, so this thread sees only the timeout.
                 throw new MissingFieldException($"DynamicCommunicator: connected to the communicator {_connectionDetails.SerialNumber} {_connectionDetails.IPAddress} buf failed to regester within {RegistrationTimeOutSeconds} seconds");
+            }
+            // A failed registration or a version mismatch sets the event too, with the failure.
+            if (_jobFailure != null)
+            {
+                throw _jobFailure;
             }
         }
 
@@ -91,6 +100,7 @@ namespace BounceToDynamicCommunicatorMigrationTool
         {
             // Request a core database backup
             _eventSuccess.Reset();
+            _jobFailure = null;
             BRes_M res = _displayApi.SystemBackup(destinationFileFqp, out var _);
             if (res != BRes_M.OK)
             {
@@ -100,12 +110,17 @@ namespace BounceToDynamicCommunicatorMigrationTool
             {
                 throw new MissingFieldException($"DynamicCommunicator: Failed to do a backup on {_connectionDetails.SerialNumber} within {BackupTimeOutSeconds} seconds");
             }
+            if (_jobFailure != null)
+            {
+                throw _jobFailure;
+            }
         }
 
         public void DatabaseRestore(string sourceFileFqp)
         {
             // Do the restore
             _eventSuccess.Reset();
+            _jobFailure = null;
             // The restore is checked against a public key file that must sit next to the entry
             // executable. If that file is missing the restore cannot be verified.
             string publicKeyFqp = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), "dbbackup_dsa_pub.der");
@@ -118,6 +133,10 @@ namespace BounceToDynamicCommunicatorMigrationTool
             {
                 throw new MissingFieldException($"DynamicCommunicator: Failed to do a restore on {_connectionDetails.SerialNumber} within {RestoreTimeOutSeconds} seconds");
             }
+            if (_jobFailure != null)
+            {
+                throw _jobFailure;
+            }
         }
 
         /// <summary>
@@ -127,6 +146,7 @@ namespace BounceToDynamicCommunicatorMigrationTool
         public int GetNumberOfDisplays()
         {
             _eventSuccess.Reset();
+            _jobFailure = null;
             BRes_M displayList = _displayApi.DisplayList(false, out var _);
             if (displayList != BRes_M.OK)
             {
@@ -136,13 +156,17 @@ namespace BounceToDynamicCommunicatorMigrationTool
             {
                 throw new MissingFieldException($"DynamicCommunicator: Failed to do a display list {_connectionDetails.SerialNumber} within {DisplayListTimeOutSeconds} seconds");
             }
+            if (_jobFailure != null)
+            {
+                throw _jobFailure;
+            }
             return _numOfMigratedDisplays;
         }
 
         /// <summary>
-        /// Runs for every job event raised by the display API. Only an OK status on a known job
-        /// type sets the success event. Exceptions thrown here go back to the API's calling thread,
-        /// not to the method that is waiting.
+        /// Runs for every job event raised by the display API. An OK status on a known job type sets
+        /// the success event; a failure is kept in _jobFailure and sets it too, so that the method
+        /// that is waiting throws it.
         /// </summary>
         private void JobChangeEvents(MsgData_Struct_M msg)
         {
@@ -236,7 +260,8 @@ namespace BounceToDynamicCommunicatorMigrationTool
             }
             catch (Exception e)
             {
-                throw new MigrationException("DynamicCommunicator: JobChangeEvents Error", e);
+                _jobFailure = new MigrationException("DynamicCommunicator: JobChangeEvents Error", e);
+                _eventSuccess.Set();
             }
         }
     }

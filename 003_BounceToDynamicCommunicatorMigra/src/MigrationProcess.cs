@@ -62,18 +62,33 @@ namespace BounceToDynamicCommunicatorMigrationTool
             // Validate confirms that the station has been factory reset, before anything is
             // written to it.
             Database database = new Database(originalDatabaseFqp, _parameters.BounceBackup.XmlDataSet, _parameters.DynamicCommunicatorConnectionDetails.SerialNumber);
-            database.Validate();
+            try
+            {
+                database.Validate();
+            }
+            catch
+            {
+                // A station that fails the check is not migrated, so its database is closed here.
+                database.Close();
+                throw;
+            }
             _logger.Information($"*** Successfully validated that Dynamic Communicator {_parameters.DynamicCommunicatorConnectionDetails.SerialNumber} has been factory reset ***");
             return database;
         }
 
         private void MigrateBounceXmlDatabaseToDynamicCommunicatorDatabase(IDatabase db)
         {
-            db.Migrate();
-            _logger.Information("*** Successfully migrated the bounce XML database to a dynamic communicator database ***");
-            // The database is closed before the backup is created so that the migrated file is
-            // complete on disk.
-            db.Close();
+            try
+            {
+                db.Migrate();
+                _logger.Information("*** Successfully migrated the bounce XML database to a dynamic communicator database ***");
+            }
+            finally
+            {
+                // The database is closed before the backup is created so that the migrated file is
+                // complete on disk, and also when Migrate fails.
+                db.Close();
+            }
         }
 
         private string CreateNewDynamicCommunicatorBackup(IDatabase db, IDyanmicCommunicatorBackup dcBackup)

@@ -29,6 +29,7 @@ namespace BounceToDynamicCommunicatorMigrationTool
                 {
                     Console.WriteLine(parser.UsageInfo);
                     Console.WriteLine($"{parser.Errors}");
+                    Environment.ExitCode = 1;
                     // This return still runs the finally block. artifactsPath is still empty at
                     // that point, so nothing is deleted.
                     return;
@@ -140,6 +141,8 @@ namespace BounceToDynamicCommunicatorMigrationTool
             }
             catch (Exception e)
             {
+                // A failed migration ends the program with exit code 1.
+                Environment.ExitCode = 1;
                 if (artifacts != null)
                 {
                     artifacts.Logger.Error($"Exception: {e.ToString()}");

@@ -83,7 +83,7 @@ namespace Migration.Tests
         [InlineData("serial not in licence", "Failed to find an entry in the Dynamic Communicator license for communicator ZC00000002")]
         [InlineData("other network", "does not match the Dynamic communicator license network id: 6")]
         [InlineData("other backup version", "Backup file has incorrect assembly version: 3.7.64, expected 3.7.65")]
-        [InlineData("other station version", "failed to regester within 30 seconds")]
+        [InlineData("other station version", "Dynamic communicator needs to be running version 1.12.13. It is currently runninng 1.12.14")]
         [InlineData("station not factory reset", "must be factory reset before a migration can be attempted - rf_device_tbl is not empty")]
         public void AFailedRunSaysWhy(string failure, string expected)
         {
@@ -122,8 +122,8 @@ namespace Migration.Tests
             }
 
             Assert.Contains(expected, output);
-            // A failed migration is logged and ends the program normally.
-            Assert.Equal(0, exitCode);
+            // A failed migration is logged and ends the program with exit code 1.
+            Assert.Equal(1, exitCode);
             Assert.DoesNotContain("Unhandled exception", output);
             if (failure == "missing option")
             {
