@@ -1,5 +1,5 @@
 // Stand-in for the Google.ProtocolBuffers 2.4 runtime (not served here): the members that the
-// speed-form messages of part 005 (melvalix.rfcomms.pb) call besides those 002 uses: typed reads
+// speed-form messages of melvalix.rfcomms.pb call besides those melvalix.cyraRix uses: typed reads
 // and writes on the coded streams, their size helpers, extensions and the freezable list.
 using System;
 using System.Collections.Generic;
@@ -221,7 +221,7 @@ namespace Google.ProtocolBuffers.Collections {
 
 namespace Google.ProtocolBuffers.DescriptorProtos {
   /// <summary>
-  /// Holds the namespace that 005's files name in using directives (the schema types themselves
+  /// Holds the namespace that melvalix.rfcomms' files name in using directives (the schema types themselves
   /// come from Google.Protobuf.Reflection); nothing calls it.
   /// </summary>
   internal static class NamespaceHolder {
@@ -229,7 +229,7 @@ namespace Google.ProtocolBuffers.DescriptorProtos {
 }
 
 namespace Google.ProtocolBuffers.Serialization {
-  /// <summary>Holds the namespace that a 005 file names in a using directive; nothing calls it.</summary>
+  /// <summary>Holds the namespace that a melvalix.rfcomms file names in a using directive; nothing calls it.</summary>
   internal static class NamespaceHolder {
   }
 }

@@ -121,7 +121,7 @@ namespace Google.ProtocolBuffers {
 namespace Google.ProtocolBuffers.Collections {
   /// <summary>
   /// Declared because the generated files name this namespace in their using directives; the
-  /// members that 005's messages call come with 005.
+  /// members that melvalix.rfcomms' messages call come with it.
   /// </summary>
   public partial interface IPopsicleList<T> : IList<T> {
   }
