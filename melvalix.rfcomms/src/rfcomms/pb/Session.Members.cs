@@ -1,13 +1,13 @@
-// Session.4.cs names FieldAccess.FieldAccessorTable under "using Google.ProtocolBuffers;", which
-// imports no namespaces; this alias gives that name its namespace.
+// Session.CmdSetBeaconState.cs names FieldAccess.FieldAccessorTable under
+// "using Google.ProtocolBuffers;", which imports no namespaces; this alias gives that name its namespace.
 global using FieldAccess = global::Google.ProtocolBuffers.FieldAccess;
 using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 #region Designer generated code
 namespace melvalix.rfcomms.pb {
-  // The halves of the Session fragments (Session.cs, Session.2.cs to Session.5.cs) that no fragment
-  // holds, in the fragments' own form.
+  // The halves of the Session fragments (Session.cs, Session.RFStatsConfig.cs and the
+  // Session.Cmd*.cs files) that no fragment holds, in the fragments' own form.
   public sealed partial class Session {
     public static partial class Types {
       public sealed partial class CmdBatteryVoltage {
