@@ -219,7 +219,7 @@ namespace melvalix.rfcomms.pb
               SubmittedResponse._submittedResponseFieldTags = new uint[0];
               // The value is discarded. The read is there for its side effect of initializing the
               // Rfcomms type when this type is first used.
-              object assigner = Rfcomms.Descriptor;
+              object unused = Rfcomms.Descriptor;
             }
 
             [DebuggerNonUserCode]
@@ -596,7 +596,7 @@ namespace melvalix.rfcomms.pb
               CompletedResponse._completedResponseFieldNames = new string[0];
               CompletedResponse._completedResponseFieldTags = new uint[0];
               // The value is discarded. The read only initializes the Rfcomms type.
-              object assigner = Rfcomms.Descriptor;
+              object unused = Rfcomms.Descriptor;
             }
 
             [DebuggerNonUserCode]

@@ -24,8 +24,8 @@ namespace melvalix
                   get {
                     // -1 means the size has not been computed yet. The value is cached because a
                     // built message does not change afterwards.
-                    int ag = memoizedSerializedSize;
-                    if (ag != -1) return ag;
+                    int size = memoizedSerializedSize;
+                    if (size != -1) return size;
                     return CalcSerializedSize();
                   }
                 }
@@ -33,24 +33,24 @@ namespace melvalix
                 private int CalcSerializedSize() {
                   // This checks the cache again because WriteTo can call this method directly, not
                   // only through SerializedSize.
-                  int ag = memoizedSerializedSize;
-                  if (ag != -1) return ag;
+                  int size = memoizedSerializedSize;
+                  if (size != -1) return size;
                   
-                  ag = 0;
+                  size = 0;
                   if (hasError) {
                     // The enum is written as a varint after a one-byte tag. For example, Error =
                     // 127 takes 1 + 1 = 2 bytes, and UsedUsbRecovery takes another 2. With no
                     // unknown fields the whole message is 4 bytes.
-                    ag += pb::CodedOutputStream.ComputeEnumSize(1, (int) Error);
+                    size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Error);
                   }
                   if (hasUsedUsbRecovery) {
-                    ag += pb::CodedOutputStream.ComputeBoolSize(2, UsedUsbRecovery);
+                    size += pb::CodedOutputStream.ComputeBoolSize(2, UsedUsbRecovery);
                   }
                   // Unknown fields kept from parsing are counted so that they are written back out
                   // unchanged.
-                  ag += UnknownFields.SerializedSize;
-                  memoizedSerializedSize = ag;
-                  return ag;
+                  size += UnknownFields.SerializedSize;
+                  memoizedSerializedSize = size;
+                  return size;
                 }
                 
                 public static Transport.Types.Config.Types.CompletedResponse ParseFrom(pb::ByteString data) {
@@ -128,13 +128,13 @@ namespace melvalix
                   /// </summary>
                   private Transport.Types.Config.Types.CompletedResponse PrepareBuilder() {
                     if (resultIsReadOnly) {
-                      Transport.Types.Config.Types.CompletedResponse ah = result;
+                      Transport.Types.Config.Types.CompletedResponse original = result;
                       result = new Transport.Types.Config.Types.CompletedResponse();
                       resultIsReadOnly = false;
                       // Merging from the shared instance fills the fresh copy. If the shared
                       // instance is DefaultInstance, MergeFrom returns straight away and the copy
                       // stays empty.
-                      MergeFrom(ah);
+                      MergeFrom(original);
                     }
                     return result;
                   }
@@ -217,29 +217,29 @@ namespace melvalix
                     PrepareBuilder();
                     // The unknown-field builder is created only when the first unknown field
                     // appears. Messages with none never allocate it.
-                    pb::UnknownFieldSet.Builder ag = null;
-                    uint ah;
-                    string ai;
-                    while (input.ReadTag(out ah, out ai)) {
+                    pb::UnknownFieldSet.Builder unknownFields = null;
+                    uint tag;
+                    string field_name;
+                    while (input.ReadTag(out tag, out field_name)) {
                       // A tag of 0 with a name means the input supplies fields by name instead of
                       // by numeric tag. The name is mapped to its wire tag here, and a name that
                       // isn't recognised is kept as an unknown field.
-                      if (ah == 0 && ai != null) {
+                      if (tag == 0 && field_name != null) {
                         // BinarySearch only finds names if _completedResponseFieldNames is sorted
                         // in ordinal order, and _completedResponseFieldTags must list tags in that
                         // same order, because the index of a found name picks its tag.
-                        int ak = global::System.Array.BinarySearch(Transport.Types.Config.Types.CompletedResponse._completedResponseFieldNames, ai, global::System.StringComparer.Ordinal);
-                        if (ak >= 0)
-                          ah = Transport.Types.Config.Types.CompletedResponse._completedResponseFieldTags[ak];
+                        int field_ordinal = global::System.Array.BinarySearch(Transport.Types.Config.Types.CompletedResponse._completedResponseFieldNames, field_name, global::System.StringComparer.Ordinal);
+                        if (field_ordinal >= 0)
+                          tag = Transport.Types.Config.Types.CompletedResponse._completedResponseFieldTags[field_ordinal];
                         else {
-                          if (ag == null) {
-                            ag = pb::UnknownFieldSet.CreateBuilder(UnknownFields);
+                          if (unknownFields == null) {
+                            unknownFields = pb::UnknownFieldSet.CreateBuilder(UnknownFields);
                           }
-                          ParseUnknownField(input, ag, extensionRegistry, ah, ai);
+                          ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
                           continue;
                         }
                       }
-                      switch (ah) {
+                      switch (tag) {
                         // Tag 0 is never valid on the wire, so reaching this case with no matching
                         // name is a parse error.
                         case 0: {
@@ -249,31 +249,31 @@ namespace melvalix
                           // An end-group tag ends this message when it is nested as a group.
                           // Returning here leaves the rest of the stream for the enclosing
                           // message, after saving any unknown fields collected so far.
-                          if (pb::WireFormat.IsEndGroupTag(ah)) {
-                            if (ag != null) {
-                              this.UnknownFields = ag.Build();
+                          if (pb::WireFormat.IsEndGroupTag(tag)) {
+                            if (unknownFields != null) {
+                              this.UnknownFields = unknownFields.Build();
                             }
                             return this;
                           }
-                          if (ag == null) {
-                            ag = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                          if (unknownFields == null) {
+                            unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
                           }
-                          ParseUnknownField(input, ag, extensionRegistry, ah, ai);
+                          ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
                           break;
                         }
                         case 8: {
-                          object ar;
+                          object unknown;
                           // ReadEnum returns false for a number that isn't in
                           // TransportConfigCompletedError. In that case hasError stays false, and
                           // the raw number is kept as an unknown varint under field 1, so writing
                           // the message again still sends it.
-                          if (input.ReadEnum(ref result.error_, out ar)) {
+                          if (input.ReadEnum(ref result.error_, out unknown)) {
                             result.hasError = true;
-                          } else if (ar is int) {
+                          } else if (unknown is int) {
                             // The builder is seeded from the existing UnknownFields, so unknown
                             // fields gathered by earlier merges are kept.
-                            if (ag == null) ag = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
-                            ag.MergeVarintField(1, (ulong)(int) ar);
+                            if (unknownFields == null) unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                            unknownFields.MergeVarintField(1, (ulong)(int) unknown);
                           }
                           break;
                         }
@@ -286,8 +286,8 @@ namespace melvalix
                       }
                     }
                     // UnknownFields is replaced only if something was added during this parse.
-                    if (ag != null) {
-                      this.UnknownFields = ag.Build();
+                    if (unknownFields != null) {
+                      this.UnknownFields = unknownFields.Build();
                     }
                     return this;
                   }
@@ -345,7 +345,7 @@ namespace melvalix
                   _completedResponseFieldTags = new uint[] { 8, 16 };
                   // Reading Rfcomms.Descriptor makes that class run its static initialization
                   // before this type is used. The value itself is discarded.
-                  object ag = global::melvalix.rfcomms.pb.Rfcomms.Descriptor;
+                  object unused = global::melvalix.rfcomms.pb.Rfcomms.Descriptor;
                 }
                 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -425,8 +425,8 @@ namespace melvalix
               
               public override int SerializedSize {
               get {
-                int ag = memoizedSerializedSize;
-                if (ag != -1) return ag;
+                int size = memoizedSerializedSize;
+                if (size != -1) return size;
                 
                 return CalcSerializedSize();
               }
@@ -435,15 +435,15 @@ namespace melvalix
             private int memoizedSerializedSize = -1;
             
             private int CalcSerializedSize() {
-              int ag = memoizedSerializedSize;
-              if (ag != -1) return ag;
+              int size = memoizedSerializedSize;
+              if (size != -1) return size;
               
-              ag = 0;
+              size = 0;
               // With no declared fields, the size is just the size of the unknown fields, which is
               // 0 for an empty message.
-              ag += UnknownFields.SerializedSize;
-              memoizedSerializedSize = ag;
-              return ag;
+              size += UnknownFields.SerializedSize;
+              memoizedSerializedSize = size;
+              return size;
             }
             
             public static Transport.Types.DisplayConfig ParseFrom(pb::ByteString data) {
@@ -488,7 +488,7 @@ namespace melvalix
             }
             
             static DisplayConfig() {
-              object ag = global::melvalix.rfcomms.pb.Rfcomms.Descriptor;
+              object unused = global::melvalix.rfcomms.pb.Rfcomms.Descriptor;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -514,10 +514,10 @@ namespace melvalix
               /// </summary>
               private Transport.Types.DisplayConfig PrepareBuilder() {
                 if (resultIsReadOnly) {
-                  Transport.Types.DisplayConfig ah = result;
+                  Transport.Types.DisplayConfig original = result;
                   result = new Transport.Types.DisplayConfig();
                   resultIsReadOnly = false;
-                  MergeFrom(ah);
+                  MergeFrom(original);
                 }
                 return result;
               }
@@ -584,48 +584,48 @@ namespace melvalix
               
               public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
                 PrepareBuilder();
-                pb::UnknownFieldSet.Builder ag = null;
-                uint ah;
-                string ai;
-                while (input.ReadTag(out ah, out ai)) {
-                  if(ah == 0 && ai != null) {
+                pb::UnknownFieldSet.Builder unknownFields = null;
+                uint tag;
+                string field_name;
+                while (input.ReadTag(out tag, out field_name)) {
+                  if(tag == 0 && field_name != null) {
                     // With _displayConfigFieldNames empty, this search always misses, so every
                     // named field is stored as unknown.
-                    int ak = global::System.Array.BinarySearch(Transport.Types.DisplayConfig._displayConfigFieldNames, ai, global::System.StringComparer.Ordinal);
-                    if (ak >= 0)
-                      ah = Transport.Types.DisplayConfig._displayConfigFieldTags[ak];
+                    int field_ordinal = global::System.Array.BinarySearch(Transport.Types.DisplayConfig._displayConfigFieldNames, field_name, global::System.StringComparer.Ordinal);
+                    if (field_ordinal >= 0)
+                      tag = Transport.Types.DisplayConfig._displayConfigFieldTags[field_ordinal];
                     else {
-                      if (ag == null) {
-                        ag = pb::UnknownFieldSet.CreateBuilder(UnknownFields);
+                      if (unknownFields == null) {
+                        unknownFields = pb::UnknownFieldSet.CreateBuilder(UnknownFields);
                       }
-                      ParseUnknownField(input, ag, extensionRegistry, ah, ai);
+                      ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
                       continue;
                     }
                   }
-                  switch (ah) {
+                  switch (tag) {
                     case 0: {
                       throw pb::InvalidProtocolBufferException.InvalidTag();
                     }
                     // DisplayConfig has no fields of its own, so every tag except 0 and an
                     // end-group tag is kept as an unknown field.
                     default: {
-                      if (pb::WireFormat.IsEndGroupTag(ah)) {
-                        if (ag != null) {
-                          this.UnknownFields = ag.Build();
+                      if (pb::WireFormat.IsEndGroupTag(tag)) {
+                        if (unknownFields != null) {
+                          this.UnknownFields = unknownFields.Build();
                         }
                         return this;
                       }
-                      if (ag == null) {
-                        ag = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                      if (unknownFields == null) {
+                        unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
                       }
-                      ParseUnknownField(input, ag, extensionRegistry, ah, ai);
+                      ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
                       break;
                     }
                   }
                 }
                 
-                if (ag != null) {
-                  this.UnknownFields = ag.Build();
+                if (unknownFields != null) {
+                  this.UnknownFields = unknownFields.Build();
                 }
                 return this;
               }
