@@ -105,8 +105,7 @@ namespace DisplayApiCLI
         public virtual BRes_M DisplayAdd(string serial_number, [MarshalAs(UnmanagedType.U1)]bool show_configured_image, out long job_id) {
             // Every public request in this class passes 0, 0 for the same two trailing arguments
             // of its Internal counterpart. Callers cannot set them through this surface.
-            BRes_M ret = DisplayAddInternal(serial_number, show_configured_image, 0, 0, out job_id);
-            return ret;
+            return DisplayAddInternal(serial_number, show_configured_image, 0, 0, out job_id);
 		}
 
 		/// <summary>
@@ -129,8 +128,7 @@ namespace DisplayApiCLI
 		/// <exception cref="DDTransportException"> A Transport Error. </exception>
         public virtual BRes_M DisplayRemove(string serial_number, [MarshalAs(UnmanagedType.U1)]bool remove_on_failure, out long job_id) {
             // The 0 before remove_on_failure is fixed for every caller of this overload.
-            BRes_M ret = DisplayRemoveInternal(serial_number, 0, remove_on_failure, 0, 0, out job_id);
-            return ret;
+            return DisplayRemoveInternal(serial_number, 0, remove_on_failure, 0, 0, out job_id);
 		}
 
 		/// <summary>
@@ -160,14 +158,12 @@ namespace DisplayApiCLI
 		/// <exception cref="DDTransportException"> A Transport Error. </exception>
         public BRes_M DisplayDownload(string serial_number, ref PData_M image_data, byte page, [MarshalAs(UnmanagedType.U1)]bool update, out long job_id, UInt16 clear_page_bit_mask) {
             // The mask is a UInt16, so it can carry at most 16 bits.
-            BRes_M ret = DisplayDownloadInternal(serial_number, ref image_data, page, update, 0, 0, out job_id, clear_page_bit_mask);
-            return ret;
+            return DisplayDownloadInternal(serial_number, ref image_data, page, update, 0, 0, out job_id, clear_page_bit_mask);
 		}
 
         public BRes_M DisplayDownload(string serial_number, ref PData_M image_data, byte page, [MarshalAs(UnmanagedType.U1)]bool update, out long job_id) {
-            BRes_M ret = DisplayDownloadInternal(serial_number, ref image_data, page, update, 0, 0, out job_id, 0);
             // Equivalent to the other overload called with a clear_page_bit_mask of 0.
-            return ret;
+            return DisplayDownloadInternal(serial_number, ref image_data, page, update, 0, 0, out job_id, 0);
         }
 
         /// <summary>
@@ -189,13 +185,11 @@ namespace DisplayApiCLI
         /// </returns>
         /// <exception cref="DDTransportException"> A Transport Error. </exception>
         public BRes_M DisplayUpdate(string serial_number, byte page, out long job_id) {
-            BRes_M ret = DisplayUpdateInternal(serial_number, page, 0, 0, out job_id);
-            return ret;
+            return DisplayUpdateInternal(serial_number, page, 0, 0, out job_id);
         }
 
         public virtual BRes_M DisplayBroadcastUpdate(byte page, out long job_id) {
-            BRes_M ret = DisplayBroadcastUpdateInternal(page, 0, 0, out job_id);
-            return ret;
+            return DisplayBroadcastUpdateInternal(page, 0, 0, out job_id);
         }
 
 
@@ -218,8 +212,7 @@ namespace DisplayApiCLI
 		/// </returns>
 		/// <exception cref="DDTransportException"> A Transport Error. </exception>
 		public BRes_M DisplayClear(string serial_number, byte page, out long job_id) {
-            BRes_M ret = DisplayClearInternal(serial_number, page, 0, 0, out job_id);
-            return ret;
+            return DisplayClearInternal(serial_number, page, 0, 0, out job_id);
         }
 
 
@@ -238,8 +231,7 @@ namespace DisplayApiCLI
         /// </returns>
         /// <exception cref="DDTransportException"> A Transport Error. </exception>
         public BRes_M DisplayBroadcastClear(byte page, out long job_id) {
-            BRes_M ret = DisplayBroadcastClearInternal(page, 0, 0, out job_id);
-            return ret;
+            return DisplayBroadcastClearInternal(page, 0, 0, out job_id);
         }
 
 		/// <summary>
@@ -261,8 +253,7 @@ namespace DisplayApiCLI
 		/// </returns>
 		/// <exception cref="DDTransportException"> A Transport Error. </exception>
         public virtual BRes_M DisplayPing(string serial_number, PMode_M mode, out long job_id) {
-            BRes_M ret = DisplayPingInternal(serial_number, mode, 0, 0, out job_id);
-            return ret;
+            return DisplayPingInternal(serial_number, mode, 0, 0, out job_id);
 		}
 
 		/// <summary>
@@ -279,57 +270,49 @@ namespace DisplayApiCLI
 		public virtual BRes_M JobCancel(long cancel_job_id, out long job_id) {
             // The single job id is wrapped in a one-element array, so both cancel overloads share
             // JobCancelInternal. For example, 42 becomes { 42 }.
-            long[] za = { cancel_job_id };
-            BRes_M ret = JobCancelInternal(false, za, out job_id);
-            return ret;
+            long[] cancel_job_id_array = { cancel_job_id };
+            return JobCancelInternal(false, cancel_job_id_array, out job_id);
 		}
 
 		public BRes_M JobCancel(long[] cancel_job_id_array, out long job_id) {
 			// all_clients is always false on this path; only the explicitly listed ids are passed.
-			BRes_M ret = JobCancelInternal(false, cancel_job_id_array, out job_id);
-			return ret;
+			return JobCancelInternal(false, cancel_job_id_array, out job_id);
 		}		
 
 		public BRes_M JobCancel([MarshalAs(UnmanagedType.U1)]bool all_clients, out long job_id) {
 			// The id array is null on this path; only the all_clients flag selects what is
 			// cancelled.
-			BRes_M ret = JobCancelInternal(all_clients, null, out job_id);
-			return ret;
+			return JobCancelInternal(all_clients, null, out job_id);
 		}
 		
 
 		public virtual BRes_M JobGetStatus(long[] status_job_id_array, out long job_id) {
-			BRes_M ret = JobGetStatusInternal(status_job_id_array, out job_id);
-			return ret;
+			return JobGetStatusInternal(status_job_id_array, out job_id);
 		}
 
         public virtual BRes_M JobGetStatus(long status_job_id, out long job_id) {
             // The single id is wrapped as { status_job_id }, the same shape the array overload
             // passes.
-            long[] za = { status_job_id };
-            BRes_M ret = JobGetStatusInternal(za, out job_id);
-			return ret;
+            long[] status_job_id_array = { status_job_id };
+            return JobGetStatusInternal(status_job_id_array, out job_id);
 		}		
 		
 		public BRes_M JobGetStatus(out long job_id) {
 			// Passes a null id array rather than an empty one.
-			BRes_M ret = JobGetStatusInternal(null, out job_id);	
-			return ret;
+			return JobGetStatusInternal(null, out job_id);
 		}
 
         public BRes_M ResyncDisplays(string serial_number, out long job_id) {
 			// ResyncDisplaysInternal takes job_id by ref, and C# requires a ref argument to be
 			// assigned before the call. Setting 0 here also satisfies the out contract.
 			job_id = 0;
-			BRes_M ret = ResyncDisplaysInternal(serial_number, ref job_id);
-			return ret;
+			return ResyncDisplaysInternal(serial_number, ref job_id);
 		}
 
 		public virtual BRes_M ResyncDisplays(out long job_id) {
 			job_id = 0;
 			// Passes a null serial number rather than a specific sign.
-			BRes_M ret = ResyncDisplaysInternal(null, ref job_id);
-			return ret;
+			return ResyncDisplaysInternal(null, ref job_id);
 		}
 
         /// <summary>
@@ -355,25 +338,21 @@ namespace DisplayApiCLI
         /// </returns>
         /// <exception cref="DDTransportException"> A Transport Error. </exception>
         public BRes_M RangeTestDisplayDownload(string serial_number, ref PData_M image_data, byte page, [MarshalAs(UnmanagedType.U1)]bool update, out long job_id) {
-            BRes_M ret = RangeTestDisplayDownloadInternal(serial_number, ref image_data, page, update, 0, 0, out job_id);
-            return ret;
+            return RangeTestDisplayDownloadInternal(serial_number, ref image_data, page, update, 0, 0, out job_id);
         }
 
         public virtual BRes_M BeaconSetData(string serial_number, BeaconDataSet_M data,
             out long job_id) {
-            BRes_M ret = BeaconSetDataInternal(serial_number, data, 0, 0, out job_id);
-            return ret;
+            return BeaconSetDataInternal(serial_number, data, 0, 0, out job_id);
         }
 
         public virtual BRes_M BeaconClearData(string serial_number, BeaconClearData_M data, out long job_id) {
-            BRes_M ret = BeaconClearDataInternal(serial_number, data, 0, 0, out job_id);
-            return ret;
+            return BeaconClearDataInternal(serial_number, data, 0, 0, out job_id);
         }
 
         public virtual BRes_M BeaconSetProperties(string serial_number,
                                        BeaconProperties_M data, out long job_id) {
-            BRes_M ret = BeaconSetPropertiesInternal(serial_number, data, 0, 0, out job_id);
-            return ret;
+            return BeaconSetPropertiesInternal(serial_number, data, 0, 0, out job_id);
         }
 
 		// Dispose for clients
