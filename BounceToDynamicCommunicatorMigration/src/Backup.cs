@@ -19,7 +19,7 @@ namespace BounceToDynamicCommunicatorMigrationTool
         /// <summary>
         /// A special marker written at the head of a .bak file to verify that it is a Bounce Database Backup.
         /// </summary>
-        private readonly uint _magicNumber = (uint)0xDEADBEEF;
+        private readonly uint _magicNumber = 0xDEADBEEF;
         private int _initialDbBackupVersion = -1;
         
         public Backup()
@@ -62,7 +62,7 @@ namespace BounceToDynamicCommunicatorMigrationTool
                             throw new MigrationException("Database backup header length exceeds file size");
                         }
 
-                        byte[] protoDataBytes = new byte[(int)backupHeader.header_len];
+                        byte[] protoDataBytes = new byte[backupHeader.header_len];
                         originalFileStream.Read(protoDataBytes, 0, (int)backupHeader.header_len);
                         DatabaseHeader header = DatabaseHeader.ParseFrom(protoDataBytes);
                         // The version is kept so a later Create on this instance writes the same

@@ -547,9 +547,9 @@ namespace BounceToDynamicCommunicatorMigrationTool
         {
             if(firmwareTypeLowLevel == (int)FirmwareTypeLowLevel.CMDV3_FIRMWARE_TYPE_EPD_CC_0001 || firmwareTypeLowLevel == (int)FirmwareTypeLowLevel.CMDV3_FIRMWARE_TYPE_EPD_CC_0002)
             {
-                return (int)0x00000001; // Newer EPD Base
+                return 0x00000001; // Newer EPD Base
             }
-            return (int)0x00000000; // Original bounce Firmware
+            return 0x00000000; // Original bounce Firmware
         }
 
         /// <summary>
@@ -559,9 +559,9 @@ namespace BounceToDynamicCommunicatorMigrationTool
         {
             if (firmwareTypeLowLevel == (int)FirmwareTypeLowLevel.CMDV3_FIRMWARE_TYPE_EPD_CC_0001 || firmwareTypeLowLevel == (int)FirmwareTypeLowLevel.CMDV3_FIRMWARE_TYPE_EPD_CC_0002)
             {
-                return (int)0x00000003; // Bounce ASIC
+                return 0x00000003; // Bounce ASIC
             }
-            return (int)0x00000000; // Original bounce Firmware
+            return 0x00000000; // Original bounce Firmware
         }
 
         /// <summary>
@@ -574,9 +574,9 @@ namespace BounceToDynamicCommunicatorMigrationTool
                 firmwareTypeLowLevel == (int)FirmwareTypeLowLevel.CMDV3_FIRMWARE_TYPE_EPD_CC_0001 || 
                 firmwareTypeLowLevel == (int)FirmwareTypeLowLevel.CMDV3_FIRMWARE_TYPE_EPD_CC_0002)
             {
-                return (int)0x00000001; // Horizontal ("Landscape")
+                return 0x00000001; // Horizontal ("Landscape")
             }
-            return (int)0x00000000; // Vertical ("Portrait")
+            return 0x00000000; // Vertical ("Portrait")
         }
 
         uint CalcCompressionType(int compressionType)
